@@ -312,6 +312,7 @@ namespace Md5Creator
                 sha1utextbox7();
                 sha256utextbox16();
                 drajvsve();
+                onlajnsve();
                 // Leftover downloaded and temporary files from an earlier run are cleared at
                 // start-up as well as at exit.
                 deletesve();
