@@ -312,10 +312,10 @@ namespace Md5Creator
                 sha1utextbox7();
                 sha256utextbox16();
                 drajvsve();
-                onlajnsve();
                 // Leftover downloaded and temporary files from an earlier run are cleared at
                 // start-up as well as at exit.
                 deletesve();
+                onlajnsve();
                 timer7.Start();
                 form1 = this;
 

@@ -78,9 +78,13 @@ namespace Tests
             ManualResetEvent done = new ManualResetEvent(false);
             Queue.Add(() =>
             {
-                lock (Answers) { Answers.Clear(); Messages.Clear(); }
+                lock (Answers) { Answers.Clear(); Dialogs.Clear(); Messages.Clear(); }
                 try { body(); } catch (Exception e) { error = e; }
-                finally { done.Set(); }
+                finally
+                {
+                    foreach (string f in Directory.GetFiles(Mirror)) File.Delete(f);
+                    done.Set();
+                }
             });
             Assert.True(done.WaitOne(TimeSpan.FromMinutes(3)), "the test body did not end");
             if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
@@ -110,11 +114,27 @@ namespace Tests
             lock (Answers) foreach (string a in answers) Answers.Enqueue(a);
         }
 
+        static readonly Queue<Action<Form>> Dialogs = new Queue<Action<Form>>();
+        static bool busy;
+
+        /// <summary>Queues what the test does in the next dialog form the program opens.</summary>
+        public static void InDialog(Action<Form> action)
+        {
+            lock (Answers) Dialogs.Enqueue(action);
+        }
+
         static void Answer()
         {
+            if (busy) return;
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
             {
                 if (!f.Visible) continue;
+                if (f.Modal && f.GetType().Assembly == typeof(Form1).Assembly && Dialogs.Count > 0)
+                {
+                    busy = true;
+                    try { Dialogs.Dequeue()(f); } finally { busy = false; }
+                    return;
+                }
                 FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                 if (text != null)
                 {
@@ -154,7 +174,7 @@ namespace Tests
             return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(form);
         }
 
-        public static void Click(this Form form, string name)
+        public static void Press(this Form form, string name)
         {
             object c = form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
             if (c is Button) ((Button)c).PerformClick();
@@ -182,7 +202,7 @@ namespace Tests
             Mutex mutex = form.Get<Mutex>("mutex");
             form.Hide();
             form.Dispose();
-            if (mutex != null) mutex.Dispose();
+            if (mutex != null) { mutex.ReleaseMutex(); mutex.Dispose(); }
             Application.DoEvents();
         }
 

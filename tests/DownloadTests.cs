@@ -1,0 +1,56 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Tests
+{
+    public class DownloadTests
+    {
+        const string Archive = "Windows and Office Genuine ISO Verifier.rar";
+
+        [Fact]
+        public void LatestVersion_DownloadsToProgramFolderAndDesktop_AndCancels()
+        {
+            string desktop = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
+            Directory.CreateDirectory(desktop);
+            string inFolder = Path.Combine(Ui.ProgramFolder, Archive);
+            string onDesktop = Path.Combine(desktop, Archive);
+            Ui.Serve(15, "11.21.45.30", "a", "b");
+            Ui.Serve(11, "archive of the new version");
+            File.WriteAllBytes(Path.Combine(Ui.Mirror, "YOUR_FILE_ID_12"), new byte[64 * 1024 * 1024]);
+            try
+            {
+                Ui.Run(() =>
+                {
+                    var form = Ui.Start();
+                    try
+                    {
+                        Ui.Answer("Yes");
+                        form.Press("server1ToolStripMenuItem");
+                        Assert.True(form.Get<Button>("button8").Visible);
+                        Ui.WaitFor(() => form.Text("label4").StartsWith("Download completed!"), "the download");
+                        Assert.Equal("archive of the new version", File.ReadAllText(inFolder));
+                        Assert.Equal("Download completed! File size: 26 bytes", form.Text("label4"));
+
+                        Ui.Answer("Yes", "OK");
+                        form.Press("link2ToolStripMenuItem");
+                        Assert.True(form.Get<Button>("button11").Visible);
+                        form.Press("button11");
+                        Ui.WaitFor(() => Ui.Messages.Count == 3, "the cancel message");
+                        Assert.Equal("The download has been is cancelled!", Ui.Messages[2]);
+                        Assert.False(File.Exists(onDesktop));
+                        Assert.Equal("Ready", form.Text("label4"));
+                        Assert.True(form.Get<MenuStrip>("menuStrip1").Enabled);
+                    }
+                    finally { Ui.Stop(form); }
+                });
+            }
+            finally
+            {
+                File.Delete(inFolder);
+                File.Delete(onDesktop);
+            }
+        }
+    }
+}
