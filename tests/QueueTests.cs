@@ -58,11 +58,13 @@ namespace Tests
         [Fact]
         public void InputList_SkipsDuplicate_DeletesSelected_ClearsAll()
         {
-            string first = Ui.TempFile("one.iso", new string('1', 2048));
+            string first = Ui.TempFile("one.ISO", new string('1', 2048));
             string second = Path.Combine(Path.GetDirectoryName(first), "two.esd");
-            string third = Path.Combine(Path.GetDirectoryName(first), "three.bin");
+            string third = Path.Combine(Path.GetDirectoryName(first), "three.iSo");
+            string fourth = Path.Combine(Path.GetDirectoryName(first), "four.Exe");
             File.WriteAllText(second, new string('2', 2048));
             File.WriteAllText(third, new string('3', 2048));
+            File.WriteAllText(fourth, new string('4', 2048));
             Ui.Run(() =>
             {
                 var form = Ui.Start();
@@ -74,15 +76,17 @@ namespace Tests
                     Add(form, second);
                     Add(form, first);
                     Add(form, third);
-                    Assert.Equal(new[] { "one.iso", "two.esd", "three.bin" }, input.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
-                    Assert.Equal(new[] { 0, 2, 4 }, input.Items.Cast<ListViewItem>().Select(i => i.ImageIndex));
+                    Add(form, fourth);
+                    Assert.Equal(new[] { "one.ISO", "two.esd", "three.iSo", "four.Exe" }, input.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
+                    // The extension picks the icon, in the three spellings the code lists.
+                    Assert.Equal(new[] { 0, 2, 4, 3 }, input.Items.Cast<ListViewItem>().Select(i => i.ImageIndex));
                     input.Items[1].Selected = true;
                     form.Press("deleteSelectedToolStripMenuItem");
-                    Assert.Equal(new[] { "one.iso", "three.bin" }, input.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
-                    Assert.Equal("2", form.Text("textBox35"));
+                    Assert.Equal(new[] { "one.ISO", "three.iSo", "four.Exe" }, input.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
+                    Assert.Equal("3", form.Text("textBox35"));
                     Ui.Answer("No");
                     form.Press("clearAllToolStripMenuItem");
-                    Assert.Equal(2, input.Items.Count);
+                    Assert.Equal(3, input.Items.Count);
                     Ui.Answer("Yes");
                     form.Press("clearAllToolStripMenuItem");
                     Assert.Empty(input.Items);

@@ -181,6 +181,12 @@ namespace Tests
             else ((ToolStripItem)c).PerformClick();
         }
 
+        /// <summary>Runs one of the form's own methods, for the rules the jobs rest on.</summary>
+        public static void Call(this Form form, string method)
+        {
+            form.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+        }
+
         public static string Text(this Form form, string name)
         {
             return form.Get<Control>(name).Text;
