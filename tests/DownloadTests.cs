@@ -33,12 +33,19 @@ namespace Tests
                         Assert.Equal("archive of the new version", File.ReadAllText(inFolder));
                         Assert.Equal("Download completed! File size: 26 bytes", form.Text("label4"));
 
+                        Ui.Answer("Yes");
+                        form.Press("server2ToolStripMenuItem");
+                        Ui.WaitFor(() => form.Text("label4").StartsWith("Download on Desktop is completed!"), "the Desktop download");
+                        Assert.Equal(64 * 1024 * 1024, new FileInfo(onDesktop).Length);
+                        Assert.Equal("Download on Desktop is completed! File size: 64.00 MB", form.Text("label4"));
+                        File.Delete(onDesktop);
+
                         Ui.Answer("Yes", "OK");
                         form.Press("link2ToolStripMenuItem");
                         Assert.True(form.Get<Button>("button11").Visible);
                         form.Press("button11");
-                        Ui.WaitFor(() => Ui.Messages.Count == 3, "the cancel message");
-                        Assert.Equal("The download has been is cancelled!", Ui.Messages[2]);
+                        Ui.WaitFor(() => Ui.Messages.Count == 4, "the cancel message");
+                        Assert.Equal("The download has been is cancelled!", Ui.Messages[3]);
                         Assert.False(File.Exists(onDesktop));
                         Assert.Equal("Ready", form.Text("label4"));
                         Assert.True(form.Get<MenuStrip>("menuStrip1").Enabled);
