@@ -26,6 +26,7 @@ namespace Tests
         static readonly BlockingCollection<Action> Queue = new BlockingCollection<Action>();
         static readonly Queue<string> Answers = new Queue<string>();
         public static readonly List<string> Messages = new List<string>();
+        static readonly List<string> Temp = new List<string>();
         public static readonly string Mirror = Path.Combine(Path.GetTempPath(), "mirror-" + Process.GetCurrentProcess().Id);
         public static readonly string ProgramFolder = Path.GetDirectoryName(Application.ExecutablePath);
 
@@ -39,7 +40,7 @@ namespace Tests
             string script = Path.Combine(Root, "stubs", "mirror", "mirror.py");
             Process mirror = Process.Start(new ProcessStartInfo("python3", "\"" + script + "\" " + port + " \"" + Mirror + "\"")
             { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
-            EventHandler stop = (s, e) => { try { mirror.Kill(); } catch { } };
+            EventHandler stop = (s, e) => { try { mirror.Kill(); Directory.Delete(Mirror, true); } catch { } };
             AppDomain.CurrentDomain.DomainUnload += stop;
             AppDomain.CurrentDomain.ProcessExit += stop;
             Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:" + port);
@@ -83,6 +84,8 @@ namespace Tests
                 finally
                 {
                     foreach (string f in Directory.GetFiles(Mirror)) File.Delete(f);
+                    foreach (string d in Temp) Directory.Delete(d, true);
+                    Temp.Clear();
                     done.Set();
                 }
             });
@@ -222,6 +225,7 @@ namespace Tests
         {
             string dir = Path.Combine(Path.GetTempPath(), "iso-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
+            Temp.Add(dir);
             string path = Path.Combine(dir, name);
             File.WriteAllText(path, content);
             return path;
