@@ -23,7 +23,7 @@ namespace Tests
         {
             string path = Ui.TempFile("s.iso", "typed hash image");
             SingleFileTests.ServeLists(path, "GENUINE (MSDN) - en_typed.iso");
-            string sha1 = SingleFileTests.Hex(SHA1.Create(), path);
+            string sha1 = SingleFileTests.Hex(SHA1.Create(), path), sha256 = SingleFileTests.Hex(SHA256.Create(), path);
             string listed = null, unlisted = null;
             Ui.Run(() =>
             {
@@ -41,7 +41,7 @@ namespace Tests
                 }
                 finally { Ui.Stop(form); }
             });
-            Assert.Equal("GENUINE (MSDN) - en_typed.iso\r\nSHA256: " + SingleFileTests.Hex(SHA256.Create(), path), listed.Replace("\n", "\r\n").Replace("\r\r", "\r"));
+            Assert.Equal("GENUINE (MSDN) - en_typed.iso\r\nSHA256: " + sha256, listed.Replace("\n", "\r\n").Replace("\r\r", "\r"));
             Assert.Equal("Hash is not found in base!", unlisted);
         }
 
