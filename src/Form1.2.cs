@@ -976,6 +976,7 @@ namespace Md5Creator
             int oldSize;
             long totalFileSize;
             long currentSize = 0;
+            int sentPercent = -1;
 
             using (Stream stream = File.OpenRead((string)e.Argument))
             using (HashAlgorithm algorithm = SHA1.Create())
@@ -1022,8 +1023,12 @@ namespace Md5Creator
                     }
 
                     // Percentage of bytes read so far, for example 2,048 MB of 4,096 MB gives 50.
-                    // A zero-length file would divide by zero, so it reports 100 instead.
-                    BackgroundWorker.ReportProgress(totalFileSize > 0 ? (int)((currentSize * 100d) / totalFileSize) : 100);
+                    // A zero-length file would divide by zero, so it reports 100 instead. A report
+                    // goes out only when the whole percentage changes, so the window's queue is
+                    // not flooded with one report per block.
+                    int percent = totalFileSize > 0 ? (int)((currentSize * 100d) / totalFileSize) : 100;
+                    if (percent != sentPercent)
+                        BackgroundWorker.ReportProgress(sentPercent = percent);
                 }
                 while (sizeRead != 0);
 

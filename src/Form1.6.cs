@@ -1312,6 +1312,7 @@ namespace Md5Creator
             {
                 long fileSize = stream.Length;
                 long totalBytesRead = 0;
+                int sentPercent = -1;
 
                 byte[] bufferRead = new byte[4096];
                 int bytesRead = stream.Read(bufferRead, 0, bufferRead.Length);
@@ -1341,7 +1342,10 @@ namespace Md5Creator
                         cryptoTransformSHA256.TransformBlock(bufferReadCopy, 0, bytesReadCopy, bufferReadCopy, 0);
                     }
 
-                    backgroundWorker2.ReportProgress((int)((double)totalBytesRead * 100.0 / (double)fileSize));
+                    // Reported only when the whole percentage changes, not once per block.
+                    int percent = (int)((double)totalBytesRead * 100.0 / (double)fileSize);
+                    if (percent != sentPercent)
+                        backgroundWorker2.ReportProgress(sentPercent = percent);
                 } while (bytesRead != 0);
 
                 e.Result = cryptoTransformSHA256.Hash;

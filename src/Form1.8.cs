@@ -144,6 +144,7 @@ namespace Md5Creator
                     {
                         Int64 fileSize = fs.Length;
                         long bytesRead = 0;
+                        int sentPercent = -1;
                         int size;
                         byte[] data = new byte[4096];
                         // The first chunk is read before the loop so each pass holds one chunk
@@ -176,11 +177,13 @@ namespace Md5Creator
                                 sha1.TransformFinalBlock(temp, 0, lgt);
                             else
                                 sha1.TransformBlock(temp, 0, lgt, temp, 0);
-                            // The percent counts the chunk just read ahead. For a 10,000-byte file
-                            // the reports are 81 (8,192 bytes), then 100, then 100 again on the
-                            // final pass. ReportProgress needs WorkerReportsProgress enabled on
-                            // the worker.
-                            backgroundWorker3.ReportProgress((int)((bytesRead * 100d) / fileSize));
+                            // The percent counts the chunk just read ahead. It is reported only
+                            // when it changes, so a 10,000-byte file reports 81 (8,192 bytes), then
+                            // 100 once. ReportProgress needs WorkerReportsProgress enabled on the
+                            // worker.
+                            int percent = (int)((bytesRead * 100d) / fileSize);
+                            if (percent != sentPercent)
+                                backgroundWorker3.ReportProgress(sentPercent = percent);
                         } while (size != 0);
                         e.Result = sha1.Hash;
                     }

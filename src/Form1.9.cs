@@ -28,6 +28,7 @@ namespace Md5Creator
                 using (var hashAlgorithm = SHA256.Create())
                 {
                     var progress = 0d;
+                    var sentPercent = -1;
                     var filelength = inputStream.Length;
                     var totalBytesRead = 0L;
                     const int bufferSize = 4096;
@@ -71,8 +72,10 @@ namespace Md5Creator
                         // includes the look-ahead block, so the value reaches 100 one block before
                         // the hashing finishes.
                         progress = totalBytesRead * 100d / filelength; // percent
-                        // The double is truncated toward zero, so 99.9 is reported as 99.
-                        backgroundWorker4.ReportProgress((int)progress);
+                        // The double is truncated toward zero, so 99.9 is reported as 99. A
+                        // report goes out only when that whole percentage changes.
+                        if ((int)progress != sentPercent)
+                            backgroundWorker4.ReportProgress(sentPercent = (int)progress);
                     } while (length != 0);
 
                     // Hash can only be read after TransformFinalBlock, which the loop guarantees

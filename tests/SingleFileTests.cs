@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Security.Cryptography;
@@ -155,6 +157,51 @@ namespace Tests
                 });
             }
             finally { File.Delete(path); }
+        }
+
+        [Fact]
+        public void Verify_ReportsEachWholePercentOnce_InBothViewsAndAlgorithms()
+        {
+            string path = Ui.TempFile("p.iso", "");
+            using (FileStream f = File.OpenWrite(path)) f.SetLength(16L * 1024 * 1024);
+            ServeLists(path, "GENUINE (MSDN) - en_progress.iso");
+            Ui.Run(() =>
+            {
+                var form = Ui.Start();
+                try
+                {
+                    var reports = new Dictionary<string, List<int>>();
+                    foreach (string worker in new[] { "BackgroundWorker", "backgroundWorker2", "backgroundWorker3", "backgroundWorker4" })
+                    {
+                        var seen = reports[worker] = new List<int>();
+                        form.Get<BackgroundWorker>(worker).ProgressChanged += (s, e) => seen.Add(e.ProgressPercentage);
+                    }
+                    Choose(form, path);
+                    Verify(form, "GenerateHashButton");
+                    form.Get<Control>("textBox1").Text = "";
+                    form.Get<RadioButton>("radioButton2").Checked = true;
+                    Verify(form, "GenerateHashButton1");
+                    form.Press("button6");
+                    foreach (string radio in new[] { "radioButton1", "radioButton2" })
+                    {
+                        form.Get<RadioButton>(radio).Checked = true;
+                        Ui.Answer(path);
+                        form.Press("SelectFileButton");
+                        Ui.Messages.Clear();
+                        Ui.Answer("OK");
+                        form.Press("button4");
+                        Ui.WaitFor(() => Ui.Messages.Count > 0, "the end of the queue", 60000);
+                    }
+                    // 4,096 blocks each, but every whole percent is reported once, ending at 100.
+                    foreach (var worker in reports)
+                    {
+                        Assert.True(worker.Value.Count > 0 && worker.Value.Count <= 101, worker.Key + " reported " + worker.Value.Count + " times");
+                        Assert.Equal(worker.Value.Count, worker.Value.Distinct().Count());
+                        Assert.Equal(100, worker.Value.Last());
+                    }
+                }
+                finally { Ui.Stop(form); }
+            });
         }
 
         [Fact]
