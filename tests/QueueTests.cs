@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Security.Cryptography;
@@ -50,6 +51,20 @@ namespace Tests
                     Assert.Equal("1", form.Text("label40"));
                     Assert.StartsWith("Genuine: 1 items" + Environment.NewLine + "Hashes not found: 1 items", Ui.Messages[0]);
                     Assert.Empty(input.Items);
+                    // A second run in the session: Stop and Abort, not the idle Check hash, take the clicks at their place.
+                    string big = Path.Combine(Path.GetDirectoryName(genuine), "big.iso");
+                    using (FileStream f = File.OpenWrite(big)) f.SetLength(4L << 30);
+                    Add(form, big);
+                    form.Press("button4");
+                    Button stop = form.Get<Button>("button3");
+                    Ui.WaitFor(() => stop.Visible, "Stop");
+                    Control hit = form.GetChildAtPoint(new Point(stop.Left + stop.Width / 2, stop.Top + stop.Height / 2), GetChildAtPointSkip.Invisible);
+                    Assert.Same(stop, hit);
+                    Button abort = form.Get<Button>("button5");
+                    Assert.Same(abort, form.GetChildAtPoint(new Point(abort.Left + 2, abort.Top + abort.Height / 2), GetChildAtPointSkip.Invisible));
+                    ((Button)hit).PerformClick();
+                    Ui.WaitFor(() => !stop.Visible, "the run to stop", 5000);
+                    Assert.Equal(new[] { "big.iso" }, input.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
                 }
                 finally { Ui.Stop(form); }
             });
