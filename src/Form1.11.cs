@@ -940,9 +940,10 @@ namespace Md5Creator
         /// <summary>
         /// Writes the script text from textBox38 to a hidden system .cmd file and runs it through
         /// cmd /C. It blocks the UI thread until the script exits. disable() is called here, and
-        /// enable() only in the caller's catch.
+        /// enable() in the caller's catch; when the script cannot be written or run, the failure
+        /// is shown, enable() runs here and false tells the caller to stop.
         /// </summary>
-        private void aktivacija1()
+        private bool aktivacija1()
         {
             try
             {
@@ -964,18 +965,26 @@ namespace Md5Creator
                 info.RedirectStandardOutput = true;
                 info.UseShellExecute = false;
                 info.CreateNoWindow = true;
+                return true;
             }
-            catch { }
+            catch (Exception ex)
+            {
+                enable();
+                MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
+                MsgBox.Show(ex.Message, this.Text, MsgBox.Buttons.OK, MsgBox.Icon.Warning);
+                return false;
+            }
         }
 
         /// <summary>
         /// The "Done!" message and enable() are reached only through the catch block. After
-        /// aktivacija1 returns, that block runs whenever the script file cannot be opened or
+        /// aktivacija1 returns true, that block runs whenever the script file cannot be opened or
         /// deleted.
         /// </summary>
         private void checkWindowsAndOfficeActivationStatusToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            aktivacija1();
+            if (!aktivacija1())
+                return;
             try
             {
                 // With FileShare.None held by this stream, File.Delete on the same path throws,

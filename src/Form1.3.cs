@@ -602,9 +602,10 @@ namespace Md5Creator
             RegistryKey subKey1 = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey("exefile\\Shell\\" + "Windows and Office Genuine ISO Verifier");
             subKey1.SetValue("", (object)"Windows and Office Genuine ISO Verifier");
             subKey1.SetValue("icon", (object)(this.textBox12.Text + ", 0"));
+            subKey1.Close();
             RegistryKey subKey2 = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey("exefile\\Shell\\" + "Windows and Office Genuine ISO Verifier" + "\\command");
-            // Here %1 is not quoted.
-            subKey2.SetValue("", (object)(this.textBox12.Text + " %1"));
+            // The quotes keep a program path and a file path with spaces whole.
+            subKey2.SetValue("", (object)("\"" + this.textBox12.Text + "\" \"%1\""));
             subKey2.Close();
         }
 
@@ -617,10 +618,11 @@ namespace Md5Creator
                 Microsoft.Win32.RegistryKey subKey1 = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey("SystemFileAssociations\\.exe\\shell\\subtitle");
                 subKey1.SetValue("", (object)"Windows and Office Genuine ISO Verifier");
                 subKey1.SetValue("icon", (object)(this.textBox12.Text + ", 0"));
+                subKey1.Close();
                 Microsoft.Win32.RegistryKey subKey2 = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey("SystemFileAssociations\\.exe\\shell\\subtitle\\command");
                 // textBox12 must hold the bare executable path, as path() sets it. The quotes
-                // around %1 keep a path with spaces as one argument.
-                subKey2.SetValue("", (object)(this.textBox12.Text + " \"%1\""));
+                // around it and around %1 keep each path with spaces whole.
+                subKey2.SetValue("", (object)("\"" + this.textBox12.Text + "\" \"%1\""));
                 subKey2.Close();
             }
             catch
@@ -636,8 +638,9 @@ namespace Md5Creator
                 Microsoft.Win32.RegistryKey subKey1 = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey("SystemFileAssociations\\.iso\\shell\\subtitle");
                 subKey1.SetValue("", (object)"Windows and Office Genuine ISO Verifier");
                 subKey1.SetValue("icon", (object)(this.textBox12.Text + ", 0"));
+                subKey1.Close();
                 Microsoft.Win32.RegistryKey subKey2 = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey("SystemFileAssociations\\.iso\\shell\\subtitle\\command");
-                subKey2.SetValue("", (object)(this.textBox12.Text + " \"%1\""));
+                subKey2.SetValue("", (object)("\"" + this.textBox12.Text + "\" \"%1\""));
                 subKey2.Close();
             }
             catch
@@ -656,8 +659,9 @@ namespace Md5Creator
                 Microsoft.Win32.RegistryKey subKey1 = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey("SystemFileAssociations\\.img\\shell\\subtitle");
                 subKey1.SetValue("", (object)"Windows and Office Genuine ISO Verifier");
                 subKey1.SetValue("icon", (object)(this.textBox12.Text + ", 0"));
+                subKey1.Close();
                 Microsoft.Win32.RegistryKey subKey2 = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey("SystemFileAssociations\\.img\\shell\\subtitle\\command");
-                subKey2.SetValue("", (object)(this.textBox12.Text + " \"%1\""));
+                subKey2.SetValue("", (object)("\"" + this.textBox12.Text + "\" \"%1\""));
                 subKey2.Close();
             }
             catch
@@ -673,6 +677,7 @@ namespace Md5Creator
                 // The "Check" value on the "*" key is one of three on/off flags that path() reads
                 // back through label31.
                 subKey.SetValue("Check", (object)"Enabled");
+                subKey.Close();
             }
             catch
             {
@@ -686,6 +691,7 @@ namespace Md5Creator
             {
                 Microsoft.Win32.RegistryKey subKey = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey("*");
                 subKey.SetValue("Check", (object)"Disabled");
+                subKey.Close();
             }
             catch
             {
@@ -751,6 +757,7 @@ namespace Md5Creator
                 // Writing under HKEY_LOCAL_MACHINE needs elevation. Without it the catch drops the
                 // error and the Detect flag is not stored.
                 subKey.SetValue("Detect", (object)"ON");
+                subKey.Close();
             }
             catch
             {
@@ -764,6 +771,7 @@ namespace Md5Creator
             {
                 Microsoft.Win32.RegistryKey subKey = Microsoft.Win32.Registry.LocalMachine.CreateSubKey("SOFTWARE\\Classes\\Classes");
                 subKey.SetValue("Detect", (object)"OFF");
+                subKey.Close();
             }
             catch
             {
@@ -779,6 +787,7 @@ namespace Md5Creator
                 // The values written here must match the "Uklj"/"Isklj" texts that path()
                 // compares.
                 subKey.SetValue("Provjer", (object)"Uklj");
+                subKey.Close();
             }
             catch
             {
@@ -792,6 +801,7 @@ namespace Md5Creator
             {
                 Microsoft.Win32.RegistryKey subKey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey("SOFTWARE\\Classes");
                 subKey.SetValue("Provjer", (object)"Isklj");
+                subKey.Close();
             }
             catch
             {

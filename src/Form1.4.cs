@@ -86,7 +86,10 @@ namespace Md5Creator
                         , MessageBoxIcon.Stop);
                     // Application.Exit only posts the shutdown, so the method does not stop here;
                     // the mutexExists test below keeps the rest of the setup from running in the
-                    // second copy.
+                    // second copy. The second copy lets go of the mutex; without it, Form1_Load and
+                    // Form1_FormClosing stop early and leave the first copy's files alone.
+                    mutex.Dispose();
+                    mutex = null;
                     Application.Exit();
                 }
                 // Setup runs only in the first instance, after the mutex is held.
@@ -309,6 +312,8 @@ namespace Md5Creator
                 // The single-instance check runs first, so a second copy exits before loading
                 // checksum lists or touching files.
                 provjeradalijepokrenutprogram();
+                if (mutex == null)
+                    return;
                 sha1utextbox7();
                 sha256utextbox16();
                 drajvsve();
@@ -451,6 +456,8 @@ namespace Md5Creator
         {
             try
             {
+                if (mutex == null)
+                    return;
                 // The exit prompt appears only when temp matches neither the shown file name nor
                 // the shown checksum. After a save, temp holds the checksum, so closing right
                 // after a save skips the prompt.

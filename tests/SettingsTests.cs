@@ -18,7 +18,7 @@ namespace Tests
                 {
                     form.Press("enabledToolStripMenuItem");
                     using (RegistryKey command = Registry.ClassesRoot.OpenSubKey(@"SystemFileAssociations\.iso\shell\subtitle\command"))
-                        Assert.Equal(Application.ExecutablePath + " \"%1\"", command.GetValue(""));
+                        Assert.Equal("\"" + Application.ExecutablePath + "\" \"%1\"", command.GetValue(""));
                     using (RegistryKey all = Registry.ClassesRoot.OpenSubKey("*"))
                         Assert.Equal("Enabled", all.GetValue("Check"));
                     Ui.Stop(form);
@@ -31,6 +31,24 @@ namespace Tests
                     using (RegistryKey all = Registry.ClassesRoot.OpenSubKey("*"))
                         Assert.Null(all?.GetValue("Check"));
                     Assert.Equal("Program on the Context Menu - OFF", form.Get<ToolStripMenuItem>("programOnTheContextMenuToolStripMenuItem").Text);
+                }
+                finally { Ui.Stop(form); }
+            });
+        }
+
+        [Fact]
+        public void ActivationCheck_ScriptNotWritten_ShowsFailureAndEnablesWindow()
+        {
+            Ui.Run(() =>
+            {
+                var form = Ui.Start();
+                try
+                {
+                    form.Press("checkWindowsAndOfficeActivationStatusToolStripMenuItem");
+                    Assert.Single(Ui.Messages);
+                    Assert.NotEqual("Done!", Ui.Messages[0]);
+                    Assert.True(form.Get<MenuStrip>("menuStrip1").Enabled);
+                    Assert.True(form.Get<Control>("FileTextBox").Enabled);
                 }
                 finally { Ui.Stop(form); }
             });

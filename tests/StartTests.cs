@@ -49,6 +49,28 @@ namespace Tests
         }
 
         [Fact]
+        public void SecondCopy_ExitsWithoutTouchingTheFirstCopysFiles()
+        {
+            string list = Path.Combine(Ui.ProgramFolder, "updtponline.txt");
+            Ui.Run(() =>
+            {
+                bool created;
+                using (Mutex first = new Mutex(true, "Windows and Office Genuine ISO Verifier v.11.21.45.24.exe", out created))
+                {
+                    File.WriteAllText(list, "first copy's list");
+                    Form1 second = new Form1();
+                    second.Show();
+                    Ui.WaitFor(() => second.IsDisposed, "the second copy to exit");
+                    Ui.Pump(500);
+                    first.ReleaseMutex();
+                }
+                Assert.Equal(new[] { "The program is already running." }, Ui.Messages.ToArray());
+                Assert.Equal("first copy's list", File.ReadAllText(list));
+                File.Delete(list);
+            });
+        }
+
+        [Fact]
         public void StartWithFileArgument_FillsPathAndName_ThenExitCleansUp()
         {
             string path = Ui.TempFile("arg.iso", "argument");
