@@ -271,13 +271,13 @@ namespace Md5Creator
                         ListViewItem li = this.listView2.SelectedItems[0];
                         textBox27.AppendText("File:" + Environment.NewLine + "Hashes: SHA1: " + li.SubItems[0].Text + Environment.NewLine + "Result of verification: " + li.SubItems[1].Text + Environment.NewLine + "Path: " + li.SubItems[2].Text + Environment.NewLine + "Name of input file: " + li.SubItems[4].Text + Environment.NewLine + "Size: " + li.SubItems[3].Text);
                         string buferb99 = this.textBox27.Text;
-                        System.Diagnostics.Process.Start("notepad.exe", @iPath);
                         using (StreamWriter outputFile = new StreamWriter(@iPath))
                         {
                             outputFile.WriteLine(buferb99);
                             File.SetAttributes(iPath, File.GetAttributes(iPath) | FileAttributes.Hidden); // file is hidden
                             File.SetAttributes(iPath, File.GetAttributes(iPath) | FileAttributes.System); // file is system file
                         }
+                        System.Diagnostics.Process.Start("notepad.exe", @iPath);
                         // textBox27 serves only as a staging buffer for the text written to the
                         // file.
                         textBox27.Text = "";
@@ -293,13 +293,13 @@ namespace Md5Creator
                         ListViewItem li = this.listView2.SelectedItems[0];
                         textBox27.AppendText("File:" + Environment.NewLine + "Hashes: SHA256: " + li.SubItems[0].Text + Environment.NewLine + "Result of verification: " + li.SubItems[1].Text + Environment.NewLine + "Path: " + li.SubItems[2].Text + Environment.NewLine + "Name of input file: " + li.SubItems[4].Text + Environment.NewLine + "Size: " + li.SubItems[3].Text);
                         string buferb99 = this.textBox27.Text;
-                        System.Diagnostics.Process.Start("notepad.exe", @iPath);
                         using (StreamWriter outputFile = new StreamWriter(@iPath))
                         {
                             outputFile.WriteLine(buferb99);
                             File.SetAttributes(iPath, File.GetAttributes(iPath) | FileAttributes.Hidden); // file is hidden
                             File.SetAttributes(iPath, File.GetAttributes(iPath) | FileAttributes.System); // file is system file
                         }
+                        System.Diagnostics.Process.Start("notepad.exe", @iPath);
                         textBox27.Text = "";
                     }
                 }
@@ -325,13 +325,13 @@ namespace Md5Creator
                         ListViewItem li = this.listView2.SelectedItems[0];
                         textBox27.AppendText("File:" + Environment.NewLine + "Hashes: SHA1: " + li.SubItems[0].Text + Environment.NewLine + "Result of verification: " + li.SubItems[1].Text + Environment.NewLine + "Path: " + li.SubItems[2].Text + Environment.NewLine + "Name: " + li.SubItems[4].Text + Environment.NewLine + "Size: " + li.SubItems[3].Text);
                         string buferb99 = this.textBox27.Text;
-                        System.Diagnostics.Process.Start("notepad.exe", @iPath);
                         using (StreamWriter outputFile = new StreamWriter(@iPath))
                         {
                             outputFile.WriteLine(buferb99);
                             File.SetAttributes(iPath, File.GetAttributes(iPath) | FileAttributes.Hidden); // file is hidden
                             File.SetAttributes(iPath, File.GetAttributes(iPath) | FileAttributes.System); // file is system file
                         }
+                        System.Diagnostics.Process.Start("notepad.exe", @iPath);
                         textBox27.Text = "";
                     }
                 }
@@ -345,13 +345,13 @@ namespace Md5Creator
                         ListViewItem li = this.listView2.SelectedItems[0];
                         textBox27.AppendText("File:" + Environment.NewLine + "Hashes: SHA256: " + li.SubItems[0].Text + Environment.NewLine + "Result of verification: " + li.SubItems[1].Text + Environment.NewLine + "Path: " + li.SubItems[2].Text + Environment.NewLine + "Name: " + li.SubItems[4].Text + Environment.NewLine + "Size: " + li.SubItems[3].Text);
                         string buferb99 = this.textBox27.Text;
-                        System.Diagnostics.Process.Start("notepad.exe", @iPath);
                         using (StreamWriter outputFile = new StreamWriter(@iPath))
                         {
                             outputFile.WriteLine(buferb99);
                             File.SetAttributes(iPath, File.GetAttributes(iPath) | FileAttributes.Hidden); // file is hidden
                             File.SetAttributes(iPath, File.GetAttributes(iPath) | FileAttributes.System); // file is system file
                         }
+                        System.Diagnostics.Process.Start("notepad.exe", @iPath);
                         textBox27.Text = "";
                     }
                 }
@@ -400,13 +400,13 @@ namespace Md5Creator
                     ListViewItem li = this.listView1.SelectedItems[0];
                     textBox27.AppendText("File:" + Environment.NewLine + "Path: " + li.SubItems[0].Text + Environment.NewLine + "Name: " + li.SubItems[1].Text + Environment.NewLine + "Size: " + li.SubItems[2].Text + Environment.NewLine + "Extension: " + li.SubItems[3].Text + Environment.NewLine + "Created: " + li.SubItems[5].Text);
                     string buferb99 = this.textBox27.Text;
-                    System.Diagnostics.Process.Start("notepad.exe", @iPath);
                     using (StreamWriter outputFile = new StreamWriter(@iPath))
                     {
                         outputFile.WriteLine(buferb99);
                         File.SetAttributes(iPath, File.GetAttributes(iPath) | FileAttributes.Hidden); // file is hidden
                         File.SetAttributes(iPath, File.GetAttributes(iPath) | FileAttributes.System); // file is system file
                     }
+                    System.Diagnostics.Process.Start("notepad.exe", @iPath);
                     textBox27.Text = "";
                 }
             }
@@ -466,13 +466,13 @@ namespace Md5Creator
                     ListViewItem li = this.listView1.SelectedItems[0];
                     textBox27.AppendText("File:" + Environment.NewLine + "Path: " + li.SubItems[0].Text + Environment.NewLine + "Name: " + li.SubItems[1].Text + Environment.NewLine + "Size: " + li.SubItems[2].Text + Environment.NewLine + "Extension: " + li.SubItems[3].Text + Environment.NewLine + "Created: " + li.SubItems[5].Text);
                     string buferb99 = this.textBox27.Text;
-                    System.Diagnostics.Process.Start("notepad.exe", @iPath);
                     using (StreamWriter outputFile = new StreamWriter(@iPath))
                     {
                         outputFile.WriteLine(buferb99);
                         File.SetAttributes(iPath, File.GetAttributes(iPath) | FileAttributes.Hidden); // file is hidden
                         File.SetAttributes(iPath, File.GetAttributes(iPath) | FileAttributes.System); // file is system file
                     }
+                    System.Diagnostics.Process.Start("notepad.exe", @iPath);
                     textBox27.Text = "";
                 }
             }
@@ -557,8 +557,9 @@ namespace Md5Creator
                         label40.Text = listBox2.Items.Count.ToString();
                     }
                     // Moves the row back to the input list in listView1's column order: folder,
-                    // name, size, extension. Column 5 of the result list holds the extension.
-                    string[] row = new string[] { li.SubItems[2].Text, li.SubItems[4].Text, li.SubItems[3].Text, li.SubItems[5].Text };
+                    // name, size, extension, size in GB, creation time. Column 5 of the result list
+                    // holds the extension; the last two are read from the file again.
+                    string[] row = new string[] { li.SubItems[2].Text, li.SubItems[4].Text, li.SubItems[3].Text, li.SubItems[5].Text, (new FileInfo(FileTextBox.Text).Length / 1073741824.0).ToString("F2"), File.GetCreationTime(FileTextBox.Text).ToString() };
                     var urlitem = new ListViewItem(row);
                     listView1.Items.Add(urlitem);
                     urlitem.BackColor = Color.FromArgb(180, 220, 240);
@@ -860,8 +861,8 @@ namespace Md5Creator
                     System.IO.FileInfo fi = new System.IO.FileInfo(sourcePath);
                     if (fi.Exists)
                     {
-                        // If a file with the target name already exists, MoveTo throws. The empty
-                        // catch then skips the backup line and leaves every field as it was.
+                        // If a file with the target name already exists, MoveTo throws. The catch
+                        // then shows why, skips the backup line and leaves every field as it was.
                         fi.MoveTo(textBox17.Text + textBox25.Text + textBox10.Text);
                         this.sacuvatibekap();
                         renameToolStripMenuItem.Enabled = false;
@@ -879,23 +880,25 @@ namespace Md5Creator
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
+                xDialog.MsgBox.Show(ex.Message, Text, xDialog.MsgBox.Buttons.OK, xDialog.MsgBox.Icon.Warning);
             }
         }
         private void TextBox10_TextChanged(object sender, EventArgs e)
         {
             try
             {
-                // Replace drops every occurrence, not only the prefix: "- a - b" becomes "a b".
-                // Setting Text here raises this handler again, which stops once no prefix remains.
+                // Only the prefix is dropped, so "- a - b" becomes "a - b". Setting Text here
+                // raises this handler again, which stops once no prefix remains.
                 if (textBox10.Text.StartsWith(": "))
                 {
-                    textBox10.Text = textBox10.Text.Replace(": ", "");
+                    textBox10.Text = textBox10.Text.Substring(2);
                 }
                 if (textBox10.Text.StartsWith("- "))
                 {
-                    textBox10.Text = textBox10.Text.Replace("- ", "");
+                    textBox10.Text = textBox10.Text.Substring(2);
                 }
             }
             catch
@@ -966,8 +969,10 @@ namespace Md5Creator
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
+                xDialog.MsgBox.Show(ex.Message, Text, xDialog.MsgBox.Buttons.OK, xDialog.MsgBox.Icon.Warning);
             }
         }
         private void TextBox19_TextChanged(object sender, EventArgs e)

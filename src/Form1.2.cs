@@ -846,8 +846,9 @@ namespace Md5Creator
         {
 			try
 			{
-				// Hashing starts only when at least one of the two path boxes has text.
-				if ((FileTextBox.Text == "" && textBox4.Text == ""))
+				// Hashing starts only when the path box has text, because that path is what the
+				// worker opens; the file name in textBox4 alone is not enough.
+				if (FileTextBox.Text == "")
 				{
 					MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
 					xDialog.MsgBox.Show("Please find path to the file!", "Windows and Office Genuine ISO Verifier", xDialog.MsgBox.Buttons.OK, xDialog.MsgBox.Icon.Info);
@@ -895,8 +896,7 @@ namespace Md5Creator
                 radioButton1.Enabled = false;
                 radioButton2.Enabled = false;
                 // The file path is handed to the worker as its argument, so the worker never reads
-                // the text box from the background thread. Only FileTextBox is passed, even when
-                // only textBox4 is filled.
+                // the text box from the background thread.
                 BackgroundWorker.RunWorkerAsync(FileTextBox.Text);
 
                 timer2.Enabled = true;
@@ -1040,8 +1040,16 @@ namespace Md5Creator
 
         private void BackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // A cancelled run leaves the form in its busy state; nothing is restored here.
-            if (e.Cancelled)
+            // A failed run (a missing, locked or unreadable file) has no digest: the form is
+            // restored as Abort does and the error is shown. A cancelled run leaves the form in
+            // its busy state; nothing is restored here.
+            if (e.Error != null)
+            {
+                button1.PerformClick();
+                MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
+                xDialog.MsgBox.Show(e.Error.Message, Text, xDialog.MsgBox.Buttons.OK, xDialog.MsgBox.Icon.Warning);
+            }
+            else if (e.Cancelled)
             {
             }
             else

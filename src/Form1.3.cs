@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Security.Cryptography;
 using System.Security.Principal;
 using System.Drawing.Imaging;
@@ -248,10 +249,10 @@ namespace Md5Creator
                 foreach (string fileName in openFileDialog.FileNames)
                 {
                     FileInfo fileInfo = new FileInfo(fileName);
-                    // Duplicates are matched by file name only. FindItemWithText does a prefix
-                    // search that also covers subitems, so a same-named file from another folder
-                    // is skipped. So is a name that starts some text already in the list.
-                    if (this.listView1.FindItemWithText(fileInfo.Name) == null)
+                    // A duplicate is the same file: the same folder and the same name. A
+                    // same-named file from another folder, or a name that starts another, is
+                    // still added.
+                    if (!this.listView1.Items.Cast<ListViewItem>().Any(item => item.Text == fileInfo.DirectoryName && item.SubItems[1].Text == fileInfo.Name))
                     {
                         // Column order is folder, name, size text, extension, size in GB, creation
                         // time.
@@ -294,7 +295,7 @@ namespace Md5Creator
                             }
                         }
                         // Example: 5,242,880 bytes shows "5.00 MB"; its GB column reads "0.00".
-                        if (fileInfo.Length >= 1048576L && fileInfo.Length < 1073741824L)
+                        else if (fileInfo.Length >= 1048576L && fileInfo.Length < 1073741824L)
                         {
                             listViewItem.SubItems.Add((fileInfo.Length / 1048576.0).ToString("F2") + " MB");
                             listViewItem.SubItems.Add(fileInfo.Extension);                                    
@@ -328,7 +329,7 @@ namespace Md5Creator
                         }
                         // Example: 4,831,838,208 bytes shows "4.50 GB" and "4.50" in the GB
                         // column.
-                        if (fileInfo.Length >= 1073741824L)
+                        else if (fileInfo.Length >= 1073741824L)
                         {
                             listViewItem.SubItems.Add((fileInfo.Length / 1073741824.0).ToString("F2") + " GB");
                             listViewItem.SubItems.Add(fileInfo.Extension);
@@ -360,9 +361,13 @@ namespace Md5Creator
                                 listViewItem.ImageIndex = 4;
                             }
                         }
+                        // Under 1 KB the size shows in bytes, with the same columns after it.
                         else
                         {
                             listViewItem.SubItems.Add(fileInfo.Length.ToString() + " bytes");
+                            listViewItem.SubItems.Add(fileInfo.Extension);
+                            listViewItem.SubItems.Add((fileInfo.Length / 1073741824.0).ToString("F2"));
+                            listViewItem.SubItems.Add(fileInfo.CreationTime.ToString());
                         }
                     }
                 }
@@ -371,8 +376,8 @@ namespace Md5Creator
 
         private void SelectFileButton_Click(object sender, EventArgs e)
         {
-            // Any exception from clearing, cancelling or opening files is caught here. The click
-            // then simply ends.
+            // Any exception from clearing, cancelling or opening files is caught here and shown;
+            // the click then ends.
             try
             {
                 this.delupdtefiles();
@@ -416,8 +421,10 @@ namespace Md5Creator
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
+                MsgBox.Show(ex.Message, this.Text, MsgBox.Buttons.OK, MsgBox.Icon.Warning);
             }
         }      
       

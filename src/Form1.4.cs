@@ -755,8 +755,8 @@ namespace Md5Creator
             try
             {
                
-                // Verification is refused only when both the path and the file name are empty.
-                if (FileTextBox.Text == "" && textBox4.Text == "")
+                // Verification is refused when the path, which the worker opens, is empty.
+                if (FileTextBox.Text == "")
                 {
                     MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
                     MsgBox.Show("Please find path to the file!", "Windows and Office Genuine ISO Verifier", MsgBox.Buttons.OK, MsgBox.Icon.Info);

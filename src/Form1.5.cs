@@ -745,9 +745,8 @@ namespace Md5Creator {
         }
         /// <summary>
         /// Converts the mm and ss labels into total seconds in label19. For example, "02" and "15"
-        /// give 120 + 15 = 135. Only minutes 00 to 10 are handled. From 11 minutes on, label19
-        /// keeps its last value, and text that does not parse as numbers leaves it unchanged as
-        /// well.
+        /// give 120 + 15 = 135. Minutes from 11 on are counted as min * 60 + sec. Text that does
+        /// not parse as numbers leaves label19 unchanged.
         /// </summary>
         private void secunde() {
             try {
@@ -785,6 +784,9 @@ namespace Md5Creator {
                     }
                     if(label17.Text == "10") {
                         label19.Text = (600 + sec).ToString();
+                    }
+                    if(min > 10) {
+                        label19.Text = (min * 60 + sec).ToString();
                     }
                 }
             } catch {

@@ -122,6 +122,11 @@ namespace Md5Creator
                     {
                         textBox6.Text = "Time Remaining: 10 min : " + (time - 600).ToString() + " sec";
                     }
+                    // From 11 minutes on, the minutes and seconds are worked out from time.
+                    if (time >= 660)
+                    {
+                        textBox6.Text = "Time Remaining: " + (time / 60) + " min" + (time % 60 > 0 ? " : " + (time % 60) + " sec" : "");
+                    }
                 }
             }
             catch
@@ -1343,7 +1348,7 @@ namespace Md5Creator
                     }
 
                     // Reported only when the whole percentage changes, not once per block.
-                    int percent = (int)((double)totalBytesRead * 100.0 / (double)fileSize);
+                    int percent = fileSize > 0 ? (int)((double)totalBytesRead * 100.0 / (double)fileSize) : 100;
                     if (percent != sentPercent)
                         backgroundWorker2.ReportProgress(sentPercent = percent);
                 } while (bytesRead != 0);

@@ -18,13 +18,20 @@ namespace Md5Creator
         /// Runs on the UI thread once backgroundWorker2 finishes, so controls are updated directly
         /// without Invoke. A completed run shows the digest as hex, runs the comparison sequence
         /// while stepping the progress bar, then switches the form to the "not found" or "found"
-        /// layout. A cancelled run changes nothing here.
+        /// layout. A failed run restores the form as Abort does and shows the error. A cancelled
+        /// run changes nothing here.
         /// </summary>
         private void BackgroundWorker2_RunWorkerCompleted(object sender,
         System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
 
-            if (e.Cancelled)
+            if (e.Error != null)
+            {
+                button1.PerformClick();
+                MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
+                MsgBox.Show(e.Error.Message, Text, MsgBox.Buttons.OK, MsgBox.Icon.Warning);
+            }
+            else if (e.Cancelled)
             {
 
 
@@ -36,9 +43,8 @@ namespace Md5Creator
                 StringBuilder sb = new StringBuilder();
                 label3.Visible = false;
                 label4.Text = "";
-                // e.Result must be the byte[] digest stored by the worker's DoWork. If DoWork
-                // threw instead, reading e.Result rethrows that stored exception, so nothing below
-                // it runs.
+                // e.Result is the byte[] digest stored by the worker's DoWork; a DoWork that threw
+                // took the e.Error branch above.
                 foreach (byte b in (byte[])e.Result)
                 {
                     // "X2" writes each byte as exactly two uppercase hex digits, keeping leading
@@ -528,7 +534,7 @@ namespace Md5Creator
             try
             {
 
-                if (FileTextBox.Text == "" && textBox4.Text == "")
+                if (FileTextBox.Text == "")
                 {
                     MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
                     xDialog.MsgBox.Show("Please find path to the file!", "Windows and Office Genuine ISO Verifier", xDialog.MsgBox.Buttons.OK, xDialog.MsgBox.Icon.Info);
@@ -729,9 +735,9 @@ namespace Md5Creator
             try
             {
 
-                // At least one of the two path boxes must be non-empty to start. The worker is
-                // always given FileTextBox.Text.
-                if (FileTextBox.Text == "" && textBox4.Text == "")
+                // The path box must be non-empty to start, because the worker is given
+                // FileTextBox.Text.
+                if (FileTextBox.Text == "")
                 {
                     MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
                     xDialog.MsgBox.Show("Please find path to the file!", "Windows and Office Genuine ISO Verifier", xDialog.MsgBox.Buttons.OK, xDialog.MsgBox.Icon.Info);

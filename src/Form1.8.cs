@@ -181,7 +181,7 @@ namespace Md5Creator
                             // when it changes, so a 10,000-byte file reports 81 (8,192 bytes), then
                             // 100 once. ReportProgress needs WorkerReportsProgress enabled on the
                             // worker.
-                            int percent = (int)((bytesRead * 100d) / fileSize);
+                            int percent = fileSize > 0 ? (int)((bytesRead * 100d) / fileSize) : 100;
                             if (percent != sentPercent)
                                 backgroundWorker3.ReportProgress(sentPercent = percent);
                         } while (size != 0);
@@ -201,8 +201,16 @@ namespace Md5Creator
             textBox34.Text = toolStripProgressBar2.Value.ToString();
             timer9.Enabled = false;
             // On cancellation only timer9 is stopped here. The queue is not advanced and the UI
-            // reset is left to the abort button handler.
-            if (e.Cancelled == true)
+            // reset is left to the abort button handler. A failed run (a queued file deleted,
+            // moved or locked) is stopped as Stop does, with the file left queued, and the error
+            // is shown.
+            if (e.Error != null)
+                {
+                    button3.PerformClick();
+                    MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
+                    MsgBox.Show(e.Error.Message, Text, MsgBox.Buttons.OK, MsgBox.Icon.Warning);
+                }
+                else if (e.Cancelled == true)
                 {
                 }
                 else
@@ -378,12 +386,11 @@ namespace Md5Creator
                     // they stand now, so it has to come after everything that fills them.
                     rezultat();
 
-                listView1.Items[0].SubItems[0].BackColor = Color.White;
-
                 // Re-selecting row 0 marks the file just hashed, which is the head of the queue,
-                // for removal by the loop below.
+                // for removal by the loop below. The row may have been deleted during the run.
                 if (listView1.Items.Count > 0)
                 {
+                    listView1.Items[0].SubItems[0].BackColor = Color.White;
                     listView1.Items[0].Selected = true;
                     listView1.Select();
                 }

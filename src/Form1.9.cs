@@ -71,7 +71,7 @@ namespace Md5Creator
                         // For example, 8192 of 16384 bytes read gives 50. totalBytesRead already
                         // includes the look-ahead block, so the value reaches 100 one block before
                         // the hashing finishes.
-                        progress = totalBytesRead * 100d / filelength; // percent
+                        progress = filelength > 0 ? totalBytesRead * 100d / filelength : 100; // percent
                         // The double is truncated toward zero, so 99.9 is reported as 99. A
                         // report goes out only when that whole percentage changes.
                         if ((int)progress != sentPercent)
@@ -99,13 +99,20 @@ namespace Md5Creator
 
         /// <summary>
         /// Runs on the UI thread after DoWork ends. A cancelled run does nothing beyond the first
-        /// two lines.
+        /// two lines. A failed run (a queued file deleted, moved or locked) is stopped as Stop
+        /// does, with the file left queued, and the error is shown.
         /// </summary>
         private void BackgroundWorker4_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             textBox34.Text = toolStripProgressBar2.Value.ToString();
             timer9.Enabled = false;
-            if (e.Cancelled)
+            if (e.Error != null)
+            {
+                button3.PerformClick();
+                MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
+                xDialog.MsgBox.Show(e.Error.Message, Text, xDialog.MsgBox.Buttons.OK, xDialog.MsgBox.Icon.Warning);
+            }
+            else if (e.Cancelled)
             {
             }
             else
@@ -389,11 +396,11 @@ namespace Md5Creator
                 #endregion
                 rezultat();
                 // select first items //
-                listView1.Items[0].SubItems[0].BackColor = Color.White;
                 if (listView1.Items.Count > 0)
                 {
                     // The first queued item is selected so the removal loop below drops the file
-                    // that was just processed.
+                    // that was just processed. The row may have been deleted during the run.
+                    listView1.Items[0].SubItems[0].BackColor = Color.White;
                     listView1.Items[0].Selected = true;
                     listView1.Select();
                 }

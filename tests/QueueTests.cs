@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -65,6 +67,91 @@ namespace Tests
                     ((Button)hit).PerformClick();
                     Ui.WaitFor(() => !stop.Visible, "the run to stop", 5000);
                     Assert.Equal(new[] { "big.iso" }, input.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
+                }
+                finally { Ui.Stop(form); }
+            });
+        }
+
+        [Fact]
+        public void VerifyQueue_EmptyFile_MissingFile_RowDeletedDuringRun_InBothAlgorithms()
+        {
+            string empty = Ui.TempFile("empty.iso", "");
+            string folder = Path.GetDirectoryName(empty);
+            string gone = Path.Combine(folder, "gone.iso");
+            string big = Path.Combine(folder, "big.img");
+            using (FileStream f = File.Create(big)) f.SetLength(64L << 20);
+            Ui.Run(() =>
+            {
+                var form = Ui.Start();
+                try
+                {
+                    form.Press("button6");
+                    ListView input = form.Get<ListView>("listView1");
+                    ListView results = form.Get<ListView>("listView2");
+                    var reports = new List<int>();
+                    foreach (string worker in new[] { "backgroundWorker3", "backgroundWorker4" })
+                        form.Get<BackgroundWorker>(worker).ProgressChanged += (s, e) => reports.Add(e.ProgressPercentage);
+                    foreach (string radio in new[] { "radioButton1", "radioButton2" })
+                    {
+                        form.Get<RadioButton>(radio).Checked = true;
+                        // An empty file is hashed to the end and its progress shown as 100.
+                        Add(form, empty);
+                        reports.Clear();
+                        Ui.Messages.Clear();
+                        form.Press("button4");
+                        Ui.WaitFor(() => Ui.Messages.Count > 0, "the end of the queue");
+                        Assert.StartsWith("Genuine: 0 items", Ui.Messages[0]);
+                        Assert.Contains("empty.iso", results.Items.Cast<ListViewItem>().Select(i => i.SubItems[4].Text));
+                        Assert.Equal(new[] { 100 }, reports);
+                        // A file gone before its turn stops the queue with the reason and stays listed.
+                        File.WriteAllText(gone, "gone");
+                        Add(form, gone);
+                        File.Delete(gone);
+                        Ui.Messages.Clear();
+                        form.Press("button4");
+                        Ui.WaitFor(() => Ui.Messages.Count > 0, "the failed run");
+                        Assert.Contains("gone.iso", Ui.Messages[0]);
+                        Assert.False(form.Get<Button>("button3").Visible);
+                        Assert.Equal(new[] { "gone.iso" }, input.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
+                        input.Items[0].Selected = true;
+                        form.Press("deleteSelectedToolStripMenuItem");
+                        // The row being hashed is deleted from the list before its run ends.
+                        Add(form, big);
+                        Ui.Messages.Clear();
+                        form.Press("button4");
+                        input.Items[0].Selected = true;
+                        form.Press("deleteSelectedToolStripMenuItem");
+                        Assert.Empty(input.Items);
+                        Ui.WaitFor(() => Ui.Messages.Count > 0, "the end of the queue");
+                        Assert.False(form.Get<Button>("button3").Visible);
+                    }
+                }
+                finally { Ui.Stop(form); }
+            });
+        }
+
+        [Fact]
+        public void RetryWithSha256_PutsUnlistedRowBackWithAllColumns()
+        {
+            string path = Ui.TempFile("unlisted.iso", new string('u', 2048));
+            Ui.Run(() =>
+            {
+                var form = Ui.Start();
+                try
+                {
+                    form.Press("button6");
+                    Add(form, path);
+                    form.Press("button4");
+                    Ui.WaitFor(() => Ui.Messages.Count > 0, "the end of the queue");
+                    ListView results = form.Get<ListView>("listView2");
+                    results.Items[0].Selected = true;
+                    Ui.Messages.Clear();
+                    form.Press("tryCheckUsingSHA256ToolStripMenuItem");
+                    ListView input = form.Get<ListView>("listView1");
+                    Assert.Equal(new[] { Path.GetDirectoryName(path), "unlisted.iso", "2.00 KB", ".iso", "0.00", File.GetCreationTime(path).ToString() },
+                        input.Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(i => i.Text));
+                    Ui.WaitFor(() => Ui.Messages.Count > 0, "the SHA-256 run");
+                    Assert.Equal(SingleFileTests.Hex(SHA256.Create(), path), results.Items[0].SubItems[0].Text);
                 }
                 finally { Ui.Stop(form); }
             });

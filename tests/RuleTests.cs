@@ -111,7 +111,7 @@ namespace Tests
                     Assert.Equal("1.50 GB  of  4.50 GB", set("label22", "1536", "total2", "label23"));
                     form.Get<Label>("label18").Text = "15";
                     Assert.Equal("135", set("label17", "02", "secunde", "label19"));
-                    Assert.Equal("135", set("label17", "11", "secunde", "label19"));
+                    Assert.Equal("675", set("label17", "11", "secunde", "label19"));
                     Assert.Equal("Time Remaining: 05 sec", set("label30", "5", "left", "textBox6"));
                     Assert.Equal("Time Remaining: 1 min", set("label30", "60", "left", "textBox6"));
                     Assert.Equal("Time Remaining: 2 min : 5 sec", set("label30", "125", "left", "textBox6"));

@@ -131,6 +131,39 @@ namespace Tests
         }
 
         [Fact]
+        public void Verify_WithoutPathOrFile_SaysWhyAndStaysReady()
+        {
+            string path = Ui.TempFile("gone.iso", "gone image");
+            Ui.Run(() =>
+            {
+                var form = Ui.Start();
+                try
+                {
+                    Choose(form, path);
+                    File.Delete(path);
+                    foreach (var view in new[] { new[] { "radioButton1", "GenerateHashButton" }, new[] { "radioButton2", "GenerateHashButton1" } })
+                    {
+                        form.Get<RadioButton>(view[0]).Checked = true;
+                        // The path box emptied by hand, the name still shown: nothing to open.
+                        form.Get<Control>("FileTextBox").Text = "";
+                        form.Press(view[1]);
+                        Assert.Equal("Please find path to the file!", Ui.Messages.Last());
+                        // The file is gone since it was chosen: the reason is shown, the form is ready.
+                        form.Get<Control>("FileTextBox").Text = path;
+                        int shown = Ui.Messages.Count;
+                        form.Press(view[1]);
+                        Ui.WaitFor(() => Ui.Messages.Count > shown, "the failed run");
+                        Assert.Contains("gone.iso", Ui.Messages.Last());
+                        Assert.True(form.Get<Button>("button2").Visible);
+                        Assert.True(form.Get<Button>(view[1]).Enabled);
+                        Assert.True(form.ControlBox);
+                    }
+                }
+                finally { Ui.Stop(form); }
+            });
+        }
+
+        [Fact]
         public void Abort_StopsRunningVerification()
         {
             string path = Path.Combine(Path.GetTempPath(), "big-" + Guid.NewGuid().ToString("N") + ".iso");
