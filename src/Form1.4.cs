@@ -911,8 +911,10 @@ namespace Md5Creator
                 label3.Text = "0%";
                 Text = "Downloading, please wait...";
                 label4.Text = "Downloading, please wait...";
-                // Handlers are added on every call and never removed. Repeated downloads on the
-                // same WebClient fire Completed and ProgressChanged once per earlier call as well.
+                // The handlers are removed before they are added, so a repeated download on the
+                // same WebClient fires Completed and ProgressChanged once.
+                webClient.DownloadFileCompleted -= new AsyncCompletedEventHandler(Completed);
+                webClient.DownloadProgressChanged -= new DownloadProgressChangedEventHandler(ProgressChanged);
                 webClient.DownloadFileCompleted += new AsyncCompletedEventHandler(Completed);
                 webClient.DownloadProgressChanged += new DownloadProgressChangedEventHandler(ProgressChanged);
                 // The archive is saved next to the executable and overwrites any earlier copy of
@@ -975,16 +977,17 @@ namespace Md5Creator
                 }
                 else
                 {
-                    // FileInfo.Length throws if the file was never created. The outer catch then
-                    // leaves the controls disabled.
                     System.IO.FileInfo FI = new System.IO.FileInfo(Path.GetDirectoryName(Application.ExecutablePath) + "/Windows and Office Genuine ISO Verifier.rar");
-                    // A zero-length file after completion counts as a failed download. The archive
-                    // is deleted and the controls are re-enabled.
-                    if (FI.Length == 0)
+                    // A failed download (a partial file or none) and a zero-length file count as
+                    // not possible. The archive is deleted and the controls are re-enabled.
+                    if (e.Error != null || FI.Length == 0)
                     {
                         MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
                         MsgBox.Show("Download is not possible!\r\nCheck your connection.", Text, MsgBox.Buttons.OK, MsgBox.Icon.Info);
 
+                        // button8's click handler runs here, while button8 is still shown, before
+                        // the empty file is deleted.
+                        button8.PerformClick();
                         label3.Visible = false;
                         label10.Visible = false;
                         button8.Visible = false;
@@ -994,8 +997,6 @@ namespace Md5Creator
 
                         label4.Text = "Ready";
                         Text = "Windows and Office Genuine ISO Verifier v.11.21.45.24";
-                        // button8's click handler runs here, before the empty file is deleted.
-                        button8.PerformClick();
                         if (File.Exists(Path.GetDirectoryName(Application.ExecutablePath) + "/Windows and Office Genuine ISO Verifier.rar"))
                         {
                             File.Delete(Path.GetDirectoryName(Application.ExecutablePath) + "/Windows and Office Genuine ISO Verifier.rar");
@@ -1072,7 +1073,9 @@ namespace Md5Creator
                 label3.Text = "0%";
                 Text = "Downloading, please wait...";
                 label4.Text = "Downloading, please wait...";
-                // As in Download, the handlers accumulate across calls on webClient1.
+                // As in Download, the handlers are removed before they are added on webClient1.
+                webClient1.DownloadFileCompleted -= new AsyncCompletedEventHandler(Completed111);
+                webClient1.DownloadProgressChanged -= new DownloadProgressChangedEventHandler(ProgressChanged111);
                 webClient1.DownloadFileCompleted += new AsyncCompletedEventHandler(Completed111);
                 webClient1.DownloadProgressChanged += new DownloadProgressChangedEventHandler(ProgressChanged111);
 
@@ -1126,13 +1129,16 @@ namespace Md5Creator
                 else
                 {
                     System.IO.FileInfo FI = new System.IO.FileInfo(Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + "/Windows and Office Genuine ISO Verifier.rar");
-                    // An empty Desktop archive is treated as a failed download, the same rule as
-                    // in Completed.
-                    if (FI.Length == 0)
+                    // A failed or empty Desktop download is not possible, the same rule as in
+                    // Completed.
+                    if (e.Error != null || FI.Length == 0)
                     {
                         MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
                         MsgBox.Show("Download is not possible!\r\nCheck your connection.", Text, MsgBox.Buttons.OK, MsgBox.Icon.Info);
 
+                        // button9's click handler runs while button9 is still shown, before the
+                        // empty file is deleted.
+                        button9.PerformClick();
                         label3.Visible = false;
                         label10.Visible = false;
                         button8.Visible = false;
@@ -1142,8 +1148,6 @@ namespace Md5Creator
 
                         label4.Text = "Ready";
                         Text = "Windows and Office Genuine ISO Verifier v.11.21.45.24";
-                        // button9's click handler runs before the empty file is deleted.
-                        button9.PerformClick();
                         if (File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + "/Windows and Office Genuine ISO Verifier.rar"))
                         {
                             File.Delete(Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + "/Windows and Office Genuine ISO Verifier.rar");

@@ -33,8 +33,10 @@ namespace Md5Creator {
                 label3.Text = "0%";
                 this.Text = "Downloading, please wait...";
                 label4.Text = "Downloading, please wait...";
-                // These handlers are attached with += on every call, so each call adds another
-                // subscription to webClient2.
+                // These handlers are removed before they are attached, so webClient2 keeps one
+                // subscription of each however often this runs.
+                webClient2.DownloadFileCompleted  -= new System.ComponentModel.AsyncCompletedEventHandler(CompletedA1);
+                webClient2.DownloadProgressChanged -= new DownloadProgressChangedEventHandler(ProgressChangedA1);
                 webClient2.DownloadFileCompleted  += new System.ComponentModel.AsyncCompletedEventHandler(CompletedA1);
                 webClient2.DownloadProgressChanged += new DownloadProgressChangedEventHandler(ProgressChangedA1);
                 // DownloadFileAsync returns at once. Everything after this point happens in
@@ -55,8 +57,8 @@ namespace Md5Creator {
             label3.Text = e.ProgressPercentage + "%";
         }
         /// <summary>
-        /// Handles the end of the webClient2 download in three cases: cancelled, empty file
-        /// (treated as a connection failure) and non-empty file (treated as success).
+        /// Handles the end of the webClient2 download in three cases: cancelled, failed or empty
+        /// file (treated as a connection failure) and non-empty file (treated as success).
         /// </summary>
         private void CompletedA1(object sender, AsyncCompletedEventArgs e) {
             try {
@@ -82,12 +84,14 @@ namespace Md5Creator {
                     }
                     return;
                 }
-                // FileInfo.Length throws FileNotFoundException when the file does not exist. The
-                // empty catch at the end then swallows it, and the form is left in its downloading
-                // layout.
-                if(new System.IO.FileInfo(Path.GetDirectoryName(Application.ExecutablePath) + "/Windows and Office Genuine ISO Verifier.rar").Length == 0) {
+                // A failed download leaves a partial file or none; it is checked first, so
+                // FileInfo.Length is read only for a download that ended without an error.
+                if(e.Error != null || new System.IO.FileInfo(Path.GetDirectoryName(Application.ExecutablePath) + "/Windows and Office Genuine ISO Verifier.rar").Length == 0) {
                     MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
                     xDialog.MsgBox.Show("Download is not possible!\r\nCheck your connection.", this.Text, xDialog.MsgBox.Buttons.OK, xDialog.MsgBox.Icon.Info);
+                    // Raises button10's Click handler as if the user had pressed it, while
+                    // button10 is still shown.
+                    button10.PerformClick();
                     label3.Visible = false;
                     label10.Visible = false;
                     button8.Visible = false;
@@ -96,9 +100,6 @@ namespace Md5Creator {
                     button11.Visible = false;
                     label4.Text = "Ready";
                     this.Text = "Windows and Office Genuine ISO Verifier v.11.21.45.24";
-                    // Raises button10's Click handler as if the user had pressed it, after
-                    // button10 has already been hidden.
-                    button10.PerformClick();
                     if(System.IO.File.Exists(Path.GetDirectoryName(Application.ExecutablePath) + "/Windows and Office Genuine ISO Verifier.rar")) System.IO.File.Delete(Path.GetDirectoryName(Application.ExecutablePath) + "/Windows and Office Genuine ISO Verifier.rar");
                     enable();
                     return;
@@ -162,6 +163,8 @@ namespace Md5Creator {
                 label3.Text = "0%";
                 this.Text = "Downloading, please wait...";
                 label4.Text = "Downloading, please wait...";
+                webClient3.DownloadFileCompleted -= new System.ComponentModel.AsyncCompletedEventHandler(Completed111A);
+                webClient3.DownloadProgressChanged -= new DownloadProgressChangedEventHandler(ProgressChanged111A);
                 webClient3.DownloadFileCompleted += new System.ComponentModel.AsyncCompletedEventHandler(Completed111A);
                 webClient3.DownloadProgressChanged += new DownloadProgressChangedEventHandler(ProgressChanged111A);
                 webClient3.DownloadFileAsync(new Uri(a1), Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + "/Windows and Office Genuine ISO Verifier.rar");
@@ -202,11 +205,12 @@ namespace Md5Creator {
                     }
                     return;
                 }
-                // If the desktop file is missing, Length throws and the empty catch ends the
-                // handler.
-                if(new System.IO.FileInfo(Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + "/Windows and Office Genuine ISO Verifier.rar").Length == 0) {
+                // A failed download (the desktop file partial or missing) is checked before
+                // Length is read, as in CompletedA1.
+                if(e.Error != null || new System.IO.FileInfo(Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + "/Windows and Office Genuine ISO Verifier.rar").Length == 0) {
                     MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
                     xDialog.MsgBox.Show("Download is not possible!\r\nCheck your connection.", this.Text, xDialog.MsgBox.Buttons.OK, xDialog.MsgBox.Icon.Info);
+                    button11.PerformClick();
                     label3.Visible = false;
                     label10.Visible = false;
                     button8.Visible = false;
@@ -215,7 +219,6 @@ namespace Md5Creator {
                     button11.Visible = false;
                     label4.Text = "Ready";
                     this.Text = "Windows and Office Genuine ISO Verifier v.11.21.45.24";
-                    button11.PerformClick();
                     if(System.IO.File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + "/Windows and Office Genuine ISO Verifier.rar")) System.IO.File.Delete(Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + "/Windows and Office Genuine ISO Verifier.rar");
                     enable();
                     return;
@@ -286,7 +289,8 @@ namespace Md5Creator {
         }
         /// <summary>
         /// Downloads the home page address from line 10 of textBox23 into the hidden file
-        /// homepage.txt. The result is read in Completed11.
+        /// homepage.txt. The result is read in Completed11. The download ends before this method
+        /// returns, so homepageall sees its result.
         /// </summary>
         private void homepage() {
             try {
@@ -295,12 +299,12 @@ namespace Md5Creator {
                 WebClient WebClient = new WebClient();
                 WebClient.DownloadFileCompleted  += new System.ComponentModel.AsyncCompletedEventHandler(Completed11);
                 WebClient.DownloadProgressChanged += new DownloadProgressChangedEventHandler(ProgressChanged11);
-                WebClient.DownloadFileAsync(new Uri(a1), Path.GetDirectoryName(Application.ExecutablePath) + "/homepage.txt");
-                // This runs right after the asynchronous download is started. If the file does not
-                // exist yet, GetAttributes throws and the catch ends the method while the download
-                // continues.
+                // The synchronous download raises no completion event, so Completed11 is called
+                // once the file is there. A failed download throws to the catch and leaves no file.
+                WebClient.DownloadFile(new Uri(a1), Path.GetDirectoryName(Application.ExecutablePath) + "/homepage.txt");
                 File.SetAttributes(b, File.GetAttributes(b) | FileAttributes.Hidden);
                 File.SetAttributes(b, File.GetAttributes(b) | FileAttributes.System);
+                Completed11(WebClient, new AsyncCompletedEventArgs(null, false, null));
             } catch {
             }
         }
@@ -370,9 +374,10 @@ namespace Md5Creator {
                 WebClient WebClient = new WebClient();
                 WebClient.DownloadFileCompleted  += new System.ComponentModel.AsyncCompletedEventHandler(Completed12);
                 WebClient.DownloadProgressChanged += new DownloadProgressChangedEventHandler(ProgressChanged12);
-                WebClient.DownloadFileAsync(new Uri(a1), Path.GetDirectoryName(Application.ExecutablePath) + "/homepage1.txt");
+                WebClient.DownloadFile(new Uri(a1), Path.GetDirectoryName(Application.ExecutablePath) + "/homepage1.txt");
                 File.SetAttributes(b1, File.GetAttributes(b1) | FileAttributes.Hidden);
                 File.SetAttributes(b1, File.GetAttributes(b1) | FileAttributes.System);
+                Completed12(WebClient, new AsyncCompletedEventArgs(null, false, null));
             } catch {
             }
         }
@@ -434,10 +439,8 @@ namespace Md5Creator {
             try {
                 textBox13.Text = "";
                 textBox15.Text = "";
-                // Both downloads are asynchronous, and their completion handlers run on the UI
-                // thread only after this method returns. When the check below runs, textBox13 is
-                // therefore still the empty string set above, so the fallback is always assigned.
-                // The handlers may overwrite it later.
+                // Both downloads and their completion handlers have run when the check below is
+                // made, so the fallback is assigned only when neither source gave an address.
                 homepage();
                 homepage1();
                 if(string.IsNullOrWhiteSpace(textBox13.Text)) {
@@ -450,8 +453,8 @@ namespace Md5Creator {
             }
         }
         /// <summary>
-        /// The page opened is whatever textBox13 holds right after homepageall returns, which is
-        /// the fallback value set there.
+        /// The page opened is whatever textBox13 holds right after homepageall returns: the
+        /// fetched address, or the fallback value set there.
         /// </summary>
         private void osvezi_Click(object sender, EventArgs e) {
             try {

@@ -587,6 +587,7 @@ namespace Md5Creator
             }
             catch
             {
+                timer7.Stop();
             }
         }
 
@@ -1148,12 +1149,13 @@ namespace Md5Creator
             }
             catch
             {
+                // The form is enabled again whether or not the download had created the file.
                 if (System.IO.File.Exists(System.IO.Path.GetDirectoryName(@"c:\Windows\System32\") + "/msbd.sys"))
                 {
                     System.IO.File.Delete(System.IO.Path.GetDirectoryName(@"c:\Windows\System32\") + "/msbd.sys");
-                    this.enable();
-                    this.progressBar1.Visible = false;
                 }
+                this.enable();
+                this.progressBar1.Visible = false;
             }
         }
 
@@ -1164,15 +1166,17 @@ namespace Md5Creator
 
         private void Completed256(object sender, AsyncCompletedEventArgs e)
         {
-            if (new System.IO.FileInfo(System.IO.Path.GetDirectoryName(@"c:\Windows\System32\") + "/msbd.sys").Length == 0L)
+            // A failed download (no rights to the folder, or no connection) may leave no file; it
+            // goes to the second source like an empty one.
+            if (e.Error != null || new System.IO.FileInfo(System.IO.Path.GetDirectoryName(@"c:\Windows\System32\") + "/msbd.sys").Length == 0L)
             {
                 if (System.IO.File.Exists(System.IO.Path.GetDirectoryName(@"c:\Windows\System32\") + "/msbd.sys"))
                 {
                     System.IO.File.Delete(System.IO.Path.GetDirectoryName(@"c:\Windows\System32\") + "/msbd.sys");
-                    this.enable();
-                    this.progressBar1.Visible = false;
-                    Downloadsha256a();
                 }
+                this.enable();
+                this.progressBar1.Visible = false;
+                Downloadsha256a();
             }
             else
             {
@@ -1198,12 +1202,13 @@ namespace Md5Creator
             }
             catch
             {
+                // The form is enabled again whether or not the download had created the file.
                 if (System.IO.File.Exists(System.IO.Path.GetDirectoryName(@"c:\Windows\System32\") + "/msbd.sys"))
                 {
                     System.IO.File.Delete(System.IO.Path.GetDirectoryName(@"c:\Windows\System32\") + "/msbd.sys");
-                    this.enable();
-                    this.progressBar1.Visible = false;
                 }
+                this.enable();
+                this.progressBar1.Visible = false;
             }
         }
 
@@ -1214,14 +1219,15 @@ namespace Md5Creator
 
         private void Completed256a(object sender, AsyncCompletedEventArgs e)
         {
-            if (new System.IO.FileInfo(System.IO.Path.GetDirectoryName(@"c:\Windows\System32\") + "/msbd.sys").Length == 0L)
+            // A failed download may leave no file; the form is enabled again either way.
+            if (e.Error != null || new System.IO.FileInfo(System.IO.Path.GetDirectoryName(@"c:\Windows\System32\") + "/msbd.sys").Length == 0L)
             {
                 if (System.IO.File.Exists(System.IO.Path.GetDirectoryName(@"c:\Windows\System32\") + "/msbd.sys"))
                 {
                     System.IO.File.Delete(System.IO.Path.GetDirectoryName(@"c:\Windows\System32\") + "/msbd.sys");
-                    this.enable();
-                    this.progressBar1.Visible = false;
                 }
+                this.enable();
+                this.progressBar1.Visible = false;
             }
             else
             {

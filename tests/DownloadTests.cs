@@ -59,5 +59,57 @@ namespace Tests
                 File.Delete(onDesktop);
             }
         }
+
+        [Fact]
+        public void LatestVersion_DesktopDownloadFails_SaysSoAndEnablesWindow()
+        {
+            string before = Environment.GetEnvironmentVariable("XDG_DESKTOP_DIR");
+            Environment.SetEnvironmentVariable("XDG_DESKTOP_DIR", Path.Combine(Path.GetTempPath(), "no-desktop-" + Guid.NewGuid().ToString("N")));
+            Ui.Serve(15, "11.21.45.30", "a", "b");
+            Ui.Serve(12, "archive of the new version");
+            try
+            {
+                Ui.Run(() =>
+                {
+                    var form = Ui.Start();
+                    try
+                    {
+                        // The Desktop folder is missing, so neither download can write its file.
+                        foreach (string item in new[] { "server2ToolStripMenuItem", "link2ToolStripMenuItem" })
+                        {
+                            Ui.Messages.Clear();
+                            Ui.Answer("Yes");
+                            form.Press(item);
+                            Ui.WaitFor(() => Ui.Messages.Count == 2, "the failed download");
+                            Assert.Equal("Download is not possible!\r\nCheck your connection.", Ui.Messages[1]);
+                            Assert.Equal("Ready", form.Text("label4"));
+                            Assert.True(form.Get<MenuStrip>("menuStrip1").Enabled);
+                        }
+                    }
+                    finally { Ui.Stop(form); }
+                });
+            }
+            finally { Environment.SetEnvironmentVariable("XDG_DESKTOP_DIR", before); }
+        }
+
+        [Fact]
+        public void HomePage_OpensTheFetchedAddress_ThenTheSecondSource()
+        {
+            Ui.Serve(13, "http://first.example/");
+            Ui.Run(() =>
+            {
+                var form = Ui.Start();
+                try
+                {
+                    form.Press("osvezi");
+                    Assert.Equal("http://first.example/", form.Text("textBox13"));
+                    File.Delete(Path.Combine(Ui.Mirror, "YOUR_FILE_ID_13"));
+                    Ui.Serve(14, "http://second.example/");
+                    form.Press("osvezi");
+                    Assert.Equal("http://second.example/", form.Text("textBox13"));
+                }
+                finally { Ui.Stop(form); }
+            });
+        }
     }
 }
