@@ -499,7 +499,9 @@ namespace Md5Creator {
                         textBox35.Text = listView1.Items.Count.ToString();
                     }
                 }
-            } catch {
+            } catch(Exception ex) {
+                MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
+                xDialog.MsgBox.Show(ex.Message, this.Text, xDialog.MsgBox.Buttons.OK, xDialog.MsgBox.Icon.Warning);
             }
         }
         private void deleteiso_Click(object sender, EventArgs e) {
