@@ -18,7 +18,7 @@ namespace Md5Creator {
         /// </summary>
         private void DownloadA1() {
             try {
-                string a1 = textBox23.Lines[8].ToString();
+                string a1 = textBox23.Lines[8];
                 disable();
                 button10.Visible = true;
                 button8.Visible = false;
@@ -148,7 +148,7 @@ namespace Md5Creator {
         /// </summary>
         private void DownloadA2() {
             try {
-                string a1 = textBox23.Lines[9].ToString();
+                string a1 = textBox23.Lines[9];
                 disable();
                 button11.Visible = true;
                 button8.Visible = false;
@@ -294,7 +294,7 @@ namespace Md5Creator {
         /// </summary>
         private void homepage() {
             try {
-                string a1 = textBox23.Lines[10].ToString();
+                string a1 = textBox23.Lines[10];
                 string b = Path.GetDirectoryName(Application.ExecutablePath) + "/homepage.txt";
                 WebClient WebClient = new WebClient();
                 WebClient.DownloadFileCompleted  += new System.ComponentModel.AsyncCompletedEventHandler(Completed11);
@@ -369,7 +369,7 @@ namespace Md5Creator {
         /// </summary>
         private void homepage1() {
             try {
-                string a1 = textBox23.Lines[11].ToString();
+                string a1 = textBox23.Lines[11];
                 string b1 = Path.GetDirectoryName(Application.ExecutablePath) + "/homepage1.txt";
                 WebClient WebClient = new WebClient();
                 WebClient.DownloadFileCompleted  += new System.ComponentModel.AsyncCompletedEventHandler(Completed12);
@@ -393,7 +393,7 @@ namespace Md5Creator {
                 ucitajhomepage1();
                 delhomepage1();
                 if(string.IsNullOrWhiteSpace(textBox13.Text)) {
-                    textBox13.Text = textBox15.Text.ToString();
+                    textBox13.Text = textBox15.Text;
                 }
             } catch {
             }

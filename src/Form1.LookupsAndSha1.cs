@@ -203,7 +203,7 @@ namespace Md5Creator
 						{
 							textBox37.Text = "";
 							x2 = myvar2[myvar2.IndexOf(a) - 1];
-							textBox37.Text = x2.ToString();
+							textBox37.Text = x2;
 						}
 					}
 				}
@@ -229,7 +229,7 @@ namespace Md5Creator
 						{
 							textBox37.Text = "";
 							x = myvar[myvar.IndexOf(a) - 1];
-							textBox37.Text = x.ToString();
+							textBox37.Text = x;
 						}
 					}
 				}
@@ -249,8 +249,8 @@ namespace Md5Creator
 				if (txtSHA1HashData.Text.Length == 40 && textBox36.Text != "")
 				{
 					//ispis SHA1/SHA256
-					textBox1.AppendText(textBox36.Text.ToString() + System.Environment.NewLine);
-					textBox1.AppendText("SHA256: " + textBox37.Text.ToString());
+					textBox1.AppendText(textBox36.Text + System.Environment.NewLine);
+					textBox1.AppendText("SHA256: " + textBox37.Text);
 					//ispis samo naslova u lblTitle6.Text
 					string twc1 = textBox1.Lines[0].Substring(0, 14);
 					lblTitle6.Text = twc1.ToString();
@@ -260,8 +260,8 @@ namespace Md5Creator
 				if (txtSHA1HashData.Text.Length == 64 && textBox36.Text != "")
 				{
 					//ispis SHA256/SHA1
-					textBox1.AppendText(textBox36.Text.ToString() + System.Environment.NewLine);
-					textBox1.AppendText("SHA1: " + textBox37.Text.ToString());
+					textBox1.AppendText(textBox36.Text + System.Environment.NewLine);
+					textBox1.AppendText("SHA1: " + textBox37.Text);
 					//ispis samo naslova u lblTitle6.Text
 					string twc1 = textBox1.Lines[0].Substring(0, 14);
 					lblTitle6.Text = twc1.ToString();
@@ -285,7 +285,7 @@ namespace Md5Creator
 			try
 			{
 				string url;
-				url = textBox23.Lines[2].ToString();
+				url = textBox23.Lines[2];
 				WebClient wc = new WebClient();
 				Stream stream = wc.OpenRead(url);
 				StreamReader reader = new StreamReader(stream);
@@ -293,7 +293,7 @@ namespace Md5Creator
 				if (string.IsNullOrEmpty(textBox20.Text))
 				{
 					string url2;
-					url2 = textBox23.Lines[3].ToString();
+					url2 = textBox23.Lines[3];
 					WebClient wc2 = new WebClient();
 					Stream stream2 = wc2.OpenRead(url2);
 					StreamReader reader2 = new StreamReader(stream2);
@@ -351,7 +351,7 @@ namespace Md5Creator
 						{
 							textBox37.Text = "";
 							x2 = myvar2[myvar2.IndexOf(a) - 1];
-							textBox37.Text = x2.ToString();
+							textBox37.Text = x2;
 						}
 					}
 				}
@@ -407,7 +407,7 @@ namespace Md5Creator
 							// Two lines above the title is the SHA-1 line, matching the +2 offset
 							// used in HashonlinezaSha1.
 							x2 = myvar2[myvar2.IndexOf(a) - 2];
-							textBox37.Text = x2.ToString();
+							textBox37.Text = x2;
 						}
 					}
 				}
@@ -473,7 +473,7 @@ namespace Md5Creator
 							{
 								x = myvar[myvar.IndexOf(a) + 2];
 								//ispis SHA1/SHA256
-								textBox1.AppendText(x.ToString() + System.Environment.NewLine);
+								textBox1.AppendText(x + System.Environment.NewLine);
 								// For a SHA-1 match the SHA-256 is the next line (+1); for a
 								// SHA-256 match the SHA-1 is the line before it (-1).
 								textBox1.AppendText("SHA256: " + myvar[myvar.IndexOf(a) + 1]);
@@ -485,7 +485,7 @@ namespace Md5Creator
 							{
 								//ispis SHA256/SHA1
 								x = myvar[myvar.IndexOf(a) + 1];
-								textBox1.AppendText(x.ToString() + System.Environment.NewLine);
+								textBox1.AppendText(x + System.Environment.NewLine);
 								textBox1.AppendText("SHA1: " + myvar[myvar.IndexOf(a) - 1]);
 								//ispis samo naslova u lblTitle6.Text
 								string twc1 = textBox1.Lines[0].Substring(0, 14);

@@ -182,28 +182,28 @@ namespace Md5Creator
                 if (fileInfo.Extension == ".iso" || fileInfo.Extension == ".ISO" || fileInfo.Extension == ".Iso")
                 {
                     this.panel1.Visible = true;
-                    this.panel1.BackgroundImage = (Image)Properties.Resources.iso24;
+                    this.panel1.BackgroundImage = Properties.Resources.iso24;
                 }
                 if (fileInfo.Extension == ".img" || fileInfo.Extension == ".IMG" || fileInfo.Extension == ".Img")
                 {
                     this.panel1.Visible = true;
-                    this.panel1.BackgroundImage = (Image)Properties.Resources.img24;
+                    this.panel1.BackgroundImage = Properties.Resources.img24;
                 }
                 if (fileInfo.Extension == ".esd" || fileInfo.Extension == ".ESD" || fileInfo.Extension == ".Esd")
                 {
                     this.panel1.Visible = true;
-                    this.panel1.BackgroundImage = (Image)Properties.Resources.esd24;
+                    this.panel1.BackgroundImage = Properties.Resources.esd24;
                 }
                 if (fileInfo.Extension == ".exe" || fileInfo.Extension == ".EXE" || fileInfo.Extension == ".Exe")
                 {
                     this.panel1.Visible = true;
-                    this.panel1.BackgroundImage = (Image)Properties.Resources.exe24;
+                    this.panel1.BackgroundImage = Properties.Resources.exe24;
                 }
                 // This fallback catches every extension outside the twelve spellings tested above.
                 if (fileInfo.Extension != ".iso" && fileInfo.Extension != ".ISO" && (fileInfo.Extension != ".Iso" && fileInfo.Extension != ".img") && (fileInfo.Extension != ".IMG" && fileInfo.Extension != ".Img" && (fileInfo.Extension != ".esd" && fileInfo.Extension != ".ESD")) && (fileInfo.Extension != ".Esd" && fileInfo.Extension != ".EXE" && (fileInfo.Extension != ".Exe" && fileInfo.Extension != ".exe")))
                 {
                     this.panel1.Visible = true;
-                    this.panel1.BackgroundImage = (Image)Properties.Resources.win24;
+                    this.panel1.BackgroundImage = Properties.Resources.win24;
                 }
             }
             // FileName is the first, or only, selected file.
@@ -442,7 +442,7 @@ namespace Md5Creator
             // ms between controls.
             toolTip.InitialDelay = 200;
             toolTip.ReshowDelay = 500;
-            toolTip.SetToolTip((Control)this.button2, "Verification includes all edition, all languages:\r\nWindows OS, Windows Server and Office (MSDN, VLSC).");
+            toolTip.SetToolTip(this.button2, "Verification includes all edition, all languages:\r\nWindows OS, Windows Server and Office (MSDN, VLSC).");
         }
 
         private void tooltipbut3()
@@ -456,7 +456,7 @@ namespace Md5Creator
             toolTip.AutoPopDelay = 5000;
             toolTip.InitialDelay = 1000;
             toolTip.ReshowDelay = 500;
-            toolTip.SetToolTip((Control)this.SelectFileButton, "Input files (full path)");
+            toolTip.SetToolTip(this.SelectFileButton, "Input files (full path)");
         }
 
         private void tooltipbut4()
@@ -470,7 +470,7 @@ namespace Md5Creator
             toolTip.AutoPopDelay = 5000;
             toolTip.InitialDelay = 1000;
             toolTip.ReshowDelay = 500;
-            toolTip.SetToolTip((Control)this.GenerateHashButton, "Verification includes all edition, all languages:\r\nWindows OS, Windows Server and Office (MSDN, VLSC...).");
+            toolTip.SetToolTip(this.GenerateHashButton, "Verification includes all edition, all languages:\r\nWindows OS, Windows Server and Office (MSDN, VLSC...).");
         }
 
         private void tooltipbut8()
@@ -484,7 +484,7 @@ namespace Md5Creator
             toolTip.AutoPopDelay = 5000;
             toolTip.InitialDelay = 1000;
             toolTip.ReshowDelay = 500;
-            toolTip.SetToolTip((Control)this.GenerateHashButton1, "Verification includes all edition, all languages:\r\nWindows OS, Windows Server and Office (MSDN, VLSC...).");
+            toolTip.SetToolTip(this.GenerateHashButton1, "Verification includes all edition, all languages:\r\nWindows OS, Windows Server and Office (MSDN, VLSC...).");
         }
              
         
@@ -501,7 +501,7 @@ namespace Md5Creator
             toolTip.ReshowDelay = 500;
             // tooltipbut5a also targets btnClear. Its tip should match the button's current role,
             // which hashes256 switches to Exit.
-            toolTip.SetToolTip((Control)this.btnClear, "Delete all content");
+            toolTip.SetToolTip(this.btnClear, "Delete all content");
         }
 
         private void tooltipbut5a()
@@ -515,7 +515,7 @@ namespace Md5Creator
             toolTip.AutoPopDelay = 5000;
             toolTip.InitialDelay = 1000;
             toolTip.ReshowDelay = 500;
-            toolTip.SetToolTip((Control)this.btnClear, "Cancel");
+            toolTip.SetToolTip(this.btnClear, "Cancel");
         }
 
         private void tooltipbut6()
@@ -529,7 +529,7 @@ namespace Md5Creator
             toolTip.AutoPopDelay = 5000;
             toolTip.InitialDelay = 1000;
             toolTip.ReshowDelay = 500;
-            toolTip.SetToolTip((Control)this.button1, "Abort verification");
+            toolTip.SetToolTip(this.button1, "Abort verification");
         }
 
         private void tooltippicbox7()
@@ -543,7 +543,7 @@ namespace Md5Creator
             toolTip.AutoPopDelay = 5000;
             toolTip.InitialDelay = 1000;
             toolTip.ReshowDelay = 500;
-            toolTip.SetToolTip((Control)this.pictureBox6, "Author of this program");
+            toolTip.SetToolTip(this.pictureBox6, "Author of this program");
         }
 
         private void tooltippicbox10()
@@ -557,7 +557,7 @@ namespace Md5Creator
             toolTip.AutoPopDelay = 5000;
             toolTip.InitialDelay = 1000;
             toolTip.ReshowDelay = 500;
-            toolTip.SetToolTip((Control)this.pictureBox10, "Thank you for your donation!");
+            toolTip.SetToolTip(this.pictureBox10, "Thank you for your donation!");
         }
 
         private void tooltippicbox11()
@@ -571,7 +571,7 @@ namespace Md5Creator
             toolTip.AutoPopDelay = 5000;
             toolTip.InitialDelay = 1000;
             toolTip.ReshowDelay = 500;
-            toolTip.SetToolTip((Control)this.pictureBox11, "Thank you for your donation!");
+            toolTip.SetToolTip(this.pictureBox11, "Thank you for your donation!");
         }
 
         private void tooltipbut4a()
@@ -585,7 +585,7 @@ namespace Md5Creator
             toolTip.AutoPopDelay = 5000;
             toolTip.InitialDelay = 1000;
             toolTip.ReshowDelay = 500;
-            toolTip.SetToolTip((Control)this.button4, "Verification includes all edition, all languages:\r\nWindows OS, Windows Server and Office (MSDN, VLSC...).");
+            toolTip.SetToolTip(this.button4, "Verification includes all edition, all languages:\r\nWindows OS, Windows Server and Office (MSDN, VLSC...).");
         }
 
         private void tooltiptext()
@@ -599,7 +599,7 @@ namespace Md5Creator
             toolTip.AutoPopDelay = 5000;
             toolTip.InitialDelay = 1000;
             toolTip.ReshowDelay = 500;
-            toolTip.SetToolTip((Control)this.textBox1, "Verification includes all edition, all languages:\r\nWindows OS, Windows Server and Office (MSDN, VLSC...).");
+            toolTip.SetToolTip(this.textBox1, "Verification includes all edition, all languages:\r\nWindows OS, Windows Server and Office (MSDN, VLSC...).");
         }
 
         private void exe()
@@ -607,12 +607,12 @@ namespace Md5Creator
             // This method has no try block, so a failed write to the classes root goes to the
             // caller. deleteexe1 removes this key.
             RegistryKey subKey1 = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey("exefile\\Shell\\" + "Windows and Office Genuine ISO Verifier");
-            subKey1.SetValue("", (object)"Windows and Office Genuine ISO Verifier");
-            subKey1.SetValue("icon", (object)(this.textBox12.Text + ", 0"));
+            subKey1.SetValue("", "Windows and Office Genuine ISO Verifier");
+            subKey1.SetValue("icon", this.textBox12.Text + ", 0");
             subKey1.Close();
             RegistryKey subKey2 = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey("exefile\\Shell\\" + "Windows and Office Genuine ISO Verifier" + "\\command");
             // The quotes keep a program path and a file path with spaces whole.
-            subKey2.SetValue("", (object)("\"" + this.textBox12.Text + "\" \"%1\""));
+            subKey2.SetValue("", "\"" + this.textBox12.Text + "\" \"%1\"");
             subKey2.Close();
         }
 
@@ -623,13 +623,13 @@ namespace Md5Creator
                 // The verb key is named "subtitle", and its default value is the menu text. "icon"
                 // set to "path, 0" uses the first icon resource of the executable.
                 Microsoft.Win32.RegistryKey subKey1 = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey("SystemFileAssociations\\.exe\\shell\\subtitle");
-                subKey1.SetValue("", (object)"Windows and Office Genuine ISO Verifier");
-                subKey1.SetValue("icon", (object)(this.textBox12.Text + ", 0"));
+                subKey1.SetValue("", "Windows and Office Genuine ISO Verifier");
+                subKey1.SetValue("icon", this.textBox12.Text + ", 0");
                 subKey1.Close();
                 Microsoft.Win32.RegistryKey subKey2 = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey("SystemFileAssociations\\.exe\\shell\\subtitle\\command");
                 // textBox12 must hold the bare executable path, as path() sets it. The quotes
                 // around it and around %1 keep each path with spaces whole.
-                subKey2.SetValue("", (object)("\"" + this.textBox12.Text + "\" \"%1\""));
+                subKey2.SetValue("", "\"" + this.textBox12.Text + "\" \"%1\"");
                 subKey2.Close();
             }
             catch
@@ -643,11 +643,11 @@ namespace Md5Creator
             try
             {
                 Microsoft.Win32.RegistryKey subKey1 = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey("SystemFileAssociations\\.iso\\shell\\subtitle");
-                subKey1.SetValue("", (object)"Windows and Office Genuine ISO Verifier");
-                subKey1.SetValue("icon", (object)(this.textBox12.Text + ", 0"));
+                subKey1.SetValue("", "Windows and Office Genuine ISO Verifier");
+                subKey1.SetValue("icon", this.textBox12.Text + ", 0");
                 subKey1.Close();
                 Microsoft.Win32.RegistryKey subKey2 = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey("SystemFileAssociations\\.iso\\shell\\subtitle\\command");
-                subKey2.SetValue("", (object)("\"" + this.textBox12.Text + "\" \"%1\""));
+                subKey2.SetValue("", "\"" + this.textBox12.Text + "\" \"%1\"");
                 subKey2.Close();
             }
             catch
@@ -664,11 +664,11 @@ namespace Md5Creator
             try
             {
                 Microsoft.Win32.RegistryKey subKey1 = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey("SystemFileAssociations\\.img\\shell\\subtitle");
-                subKey1.SetValue("", (object)"Windows and Office Genuine ISO Verifier");
-                subKey1.SetValue("icon", (object)(this.textBox12.Text + ", 0"));
+                subKey1.SetValue("", "Windows and Office Genuine ISO Verifier");
+                subKey1.SetValue("icon", this.textBox12.Text + ", 0");
                 subKey1.Close();
                 Microsoft.Win32.RegistryKey subKey2 = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey("SystemFileAssociations\\.img\\shell\\subtitle\\command");
-                subKey2.SetValue("", (object)("\"" + this.textBox12.Text + "\" \"%1\""));
+                subKey2.SetValue("", "\"" + this.textBox12.Text + "\" \"%1\"");
                 subKey2.Close();
             }
             catch
@@ -683,7 +683,7 @@ namespace Md5Creator
                 Microsoft.Win32.RegistryKey subKey = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey("*");
                 // The "Check" value on the "*" key is one of three on/off flags that path() reads
                 // back through label31.
-                subKey.SetValue("Check", (object)"Enabled");
+                subKey.SetValue("Check", "Enabled");
                 subKey.Close();
             }
             catch
@@ -697,7 +697,7 @@ namespace Md5Creator
             try
             {
                 Microsoft.Win32.RegistryKey subKey = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey("*");
-                subKey.SetValue("Check", (object)"Disabled");
+                subKey.SetValue("Check", "Disabled");
                 subKey.Close();
             }
             catch
@@ -763,7 +763,7 @@ namespace Md5Creator
                 Microsoft.Win32.RegistryKey subKey = Microsoft.Win32.Registry.LocalMachine.CreateSubKey("SOFTWARE\\Classes\\Classes");
                 // Writing under HKEY_LOCAL_MACHINE needs elevation. Without it the catch drops the
                 // error and the Detect flag is not stored.
-                subKey.SetValue("Detect", (object)"ON");
+                subKey.SetValue("Detect", "ON");
                 subKey.Close();
             }
             catch
@@ -777,7 +777,7 @@ namespace Md5Creator
             try
             {
                 Microsoft.Win32.RegistryKey subKey = Microsoft.Win32.Registry.LocalMachine.CreateSubKey("SOFTWARE\\Classes\\Classes");
-                subKey.SetValue("Detect", (object)"OFF");
+                subKey.SetValue("Detect", "OFF");
                 subKey.Close();
             }
             catch
@@ -793,7 +793,7 @@ namespace Md5Creator
                 Microsoft.Win32.RegistryKey subKey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey("SOFTWARE\\Classes");
                 // The values written here must match the "Uklj"/"Isklj" texts that path()
                 // compares.
-                subKey.SetValue("Provjer", (object)"Uklj");
+                subKey.SetValue("Provjer", "Uklj");
                 subKey.Close();
             }
             catch
@@ -807,7 +807,7 @@ namespace Md5Creator
             try
             {
                 Microsoft.Win32.RegistryKey subKey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey("SOFTWARE\\Classes");
-                subKey.SetValue("Provjer", (object)"Isklj");
+                subKey.SetValue("Provjer", "Isklj");
                 subKey.Close();
             }
             catch
@@ -880,7 +880,7 @@ namespace Md5Creator
                 string path = Application.ExecutablePath;
                 // textBox12 has to be set before exe1, iso and esd run, because they write its
                 // text into the command keys.
-                this.textBox12.Text = path.ToString();
+                this.textBox12.Text = path;
                 this.enabledisable();
                 this.enabledisable1();
                 this.enabledisable2();
@@ -958,7 +958,7 @@ namespace Md5Creator
         {
             string path = Application.ExecutablePath;
             // After this call textBox12 ends in " %1", so it no longer holds a bare path.
-            this.textBox12.Text = path.ToString() + " %1";
+            this.textBox12.Text = path + " %1";
         }   
 
         private void deleteexe()

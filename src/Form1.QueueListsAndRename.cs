@@ -444,7 +444,7 @@ namespace Md5Creator
                     k = listBox3.Items.Count + 1;
                     toolStripStatusLabel2.Text = ProgressBar.Value + "%";
                     toolStripStatusLabel3.Text = k + "/" + numsuma1 + " files...";
-                    toolStripStatusLabel4.Text = label46.Text.ToString();
+                    toolStripStatusLabel4.Text = label46.Text;
                 }
                 if (numsuma2a > 99)
                 {
@@ -611,12 +611,12 @@ namespace Md5Creator
                 // Setting Text raises TextChanged synchronously, so textBox19's handler has
                 // already run before textBox18 and textBox10 copy its text. textBox10 then strips
                 // its own leading ": " or "- ".
-                textBox32.Text = li.SubItems[0].Text.ToString();
-                textBox8.Text = li.SubItems[2].Text.ToString();
-                textBox9.Text = li.SubItems[4].Text.ToString();
-                textBox19.Text = li.SubItems[1].Text.ToString();
-                textBox18.Text = textBox19.Text.ToString();
-                textBox10.Text = textBox19.Text.ToString();
+                textBox32.Text = li.SubItems[0].Text;
+                textBox8.Text = li.SubItems[2].Text;
+                textBox9.Text = li.SubItems[4].Text;
+                textBox19.Text = li.SubItems[1].Text;
+                textBox18.Text = textBox19.Text;
+                textBox10.Text = textBox19.Text;
                 // Each return leaves the loop, so lines after this point run only when the hash
                 // was found and the stored name differs from the looked-up name.
                 if (textBox10.Text == "Hash is not found in base!")
@@ -670,13 +670,13 @@ namespace Md5Creator
                 if (thisheader.Text == label45.Text)
                 {
                     label45.Text = "Total size: " + okvir.ToString() + " GB";
-                    thisheader.Text = label45.Text.ToString();
+                    thisheader.Text = label45.Text;
                     // An empty list resets both texts to "Size" so the header is still found on
                     // the next tick.
                     if (listView1.Items.Count == 0)
                     {
                         label45.Text = "Size";
-                        thisheader.Text = label45.Text.ToString();
+                        thisheader.Text = label45.Text;
                     }
                 }
             }
@@ -867,7 +867,7 @@ namespace Md5Creator
                         this.sacuvatibekap();
                         renameToolStripMenuItem.Enabled = false;
                         FileTextBox.Text = textBox17.Text + textBox25.Text + textBox10.Text;
-                        textBox4.Text = textBox10.Text.ToString();
+                        textBox4.Text = textBox10.Text;
                         // The eight leading spaces are padding that TextBox29_MouseEnter strips
                         // again for the tooltip.
                         textBox29.Text = "        " + FileTextBox.Text;
@@ -957,7 +957,7 @@ namespace Md5Creator
                         // is then disabled until another row is selected.
                         foreach (ListViewItem li in listView2.SelectedItems)
                         {
-                            li.SubItems[4].Text = textBox10.Text.ToString();
+                            li.SubItems[4].Text = textBox10.Text;
                         }
                         textBox8.Text = "";
                         textBox9.Text = "";

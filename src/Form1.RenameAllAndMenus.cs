@@ -75,7 +75,7 @@ namespace Md5Creator
                             label48.Text = (d + 1).ToString();
                         }
                         foreach (ListViewItem oItem in listView2.SelectedItems)
-                        oItem.SubItems[4].Text = textBox10.Text.ToString();
+                        oItem.SubItems[4].Text = textBox10.Text;
                         
                         // The fields and the menu item are cleared only after a successful rename,
                         // so the same file is not offered for renaming again.
@@ -125,7 +125,7 @@ namespace Md5Creator
                         sacuvatibekap1();
                         label49.Text = "1";
                         foreach (ListViewItem oItem in listView2.SelectedItems)
-                            oItem.SubItems[4].Text = textBox10.Text.ToString();
+                            oItem.SubItems[4].Text = textBox10.Text;
 
                         textBox8.Text = "";
                         textBox9.Text = "";

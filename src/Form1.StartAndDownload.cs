@@ -537,19 +537,19 @@ namespace Md5Creator
         {
             try
             {
-                textBox8.Text = FileTextBox.Text.ToString();
+                textBox8.Text = FileTextBox.Text;
                 string fileName = textBox8.Text;
                 textBox17.Text = Path.GetDirectoryName(fileName);
 
 
 
-                textBox9.Text = textBox4.Text.ToString();
+                textBox9.Text = textBox4.Text;
                 // The first result line becomes the base for the rename name. An empty textBox1
                 // has no Lines[0]; the resulting exception is caught and the fields stay as they
                 // were.
                 textBox19.Text = textBox1.Lines[0];
-                textBox18.Text = textBox19.Text.ToString();
-                textBox10.Text = textBox19.Text.ToString();
+                textBox18.Text = textBox19.Text;
+                textBox10.Text = textBox19.Text;
 
 
                 // Renaming is offered only when the file name differs from the first result line.
@@ -895,7 +895,7 @@ namespace Md5Creator
             {
                 // The update link is read from the ninth line of textBox23. If textBox23 has fewer
                 // lines, this throws, and the catch reports a connection failure.
-                string downLoadLink = textBox23.Lines[8].ToString();
+                string downLoadLink = textBox23.Lines[8];
 
                 disable();
                 button8.Visible = true;
@@ -1057,7 +1057,7 @@ namespace Md5Creator
             {
                 // This path reads the tenth line of textBox23, one line after Download, and saves
                 // to the Desktop instead of the program folder.
-                string downLoadLink = textBox23.Lines[9].ToString();
+                string downLoadLink = textBox23.Lines[9];
                
                 disable();
                 button9.Visible = true;

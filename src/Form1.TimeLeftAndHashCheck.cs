@@ -452,7 +452,7 @@ namespace Md5Creator
             else if (textBox5.Lines[0] != textBox3.Text)
             {
                 MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
-                DialogResult dr = xDialog.MsgBox.Show("New Version of the Windows and Office Genuine Iso Verifier is Available!\r\nDo you want to the latest version?", "Download\r\n| " + textBox5.Lines[0].ToString() + " |", xDialog.MsgBox.Buttons.YesNo, xDialog.MsgBox.Icon.Question);
+                DialogResult dr = xDialog.MsgBox.Show("New Version of the Windows and Office Genuine Iso Verifier is Available!\r\nDo you want to the latest version?", "Download\r\n| " + textBox5.Lines[0] + " |", xDialog.MsgBox.Buttons.YesNo, xDialog.MsgBox.Icon.Question);
                 if (dr == DialogResult.Yes)
                 {
                     this.Text = "Loading, please wait...";
@@ -484,7 +484,7 @@ namespace Md5Creator
             else if (textBox5.Lines[0] != textBox3.Text)
             {
                 MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
-                DialogResult dr = xDialog.MsgBox.Show("New Version of the Windows and Office Genuine Iso Verifier is Available!\r\nDo you want to download the latest version?", "Download\r\n| " + textBox5.Lines[0].ToString() + " |", xDialog.MsgBox.Buttons.YesNo, xDialog.MsgBox.Icon.Question);
+                DialogResult dr = xDialog.MsgBox.Show("New Version of the Windows and Office Genuine Iso Verifier is Available!\r\nDo you want to download the latest version?", "Download\r\n| " + textBox5.Lines[0] + " |", xDialog.MsgBox.Buttons.YesNo, xDialog.MsgBox.Icon.Question);
                 if (dr == DialogResult.Yes)
                 {
                     this.Text = "Loading, please wait...";
@@ -516,7 +516,7 @@ namespace Md5Creator
             else if (textBox5.Lines[0] != textBox3.Text)
             {
                 MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
-                DialogResult dr = xDialog.MsgBox.Show("New Version of the Windows and Office Genuine Iso Verifier is Available!\r\nDo you want to download the latest version?", "Download\r\n| " + textBox5.Lines[0].ToString() + " |", xDialog.MsgBox.Buttons.YesNo, xDialog.MsgBox.Icon.Question);
+                DialogResult dr = xDialog.MsgBox.Show("New Version of the Windows and Office Genuine Iso Verifier is Available!\r\nDo you want to download the latest version?", "Download\r\n| " + textBox5.Lines[0] + " |", xDialog.MsgBox.Buttons.YesNo, xDialog.MsgBox.Icon.Question);
                 if (dr == DialogResult.Yes)
                 {
                     this.Text = "Loading, please wait...";
@@ -548,7 +548,7 @@ namespace Md5Creator
             else if (textBox5.Lines[0] != textBox3.Text)
             {
                 MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
-                DialogResult dr = xDialog.MsgBox.Show("New Version of the Windows and Office Genuine Iso Verifier is Available!\r\nDo you want to download the latest version?", "Download\r\n| " + textBox5.Lines[0].ToString() + " |", xDialog.MsgBox.Buttons.YesNo, xDialog.MsgBox.Icon.Question);
+                DialogResult dr = xDialog.MsgBox.Show("New Version of the Windows and Office Genuine Iso Verifier is Available!\r\nDo you want to download the latest version?", "Download\r\n| " + textBox5.Lines[0] + " |", xDialog.MsgBox.Buttons.YesNo, xDialog.MsgBox.Icon.Question);
                 if (dr == DialogResult.Yes)
                 {
                     this.Text = "Loading, please wait...";
@@ -1279,7 +1279,7 @@ namespace Md5Creator
                     {
                         string text1 = ReadLine(filename, output + 1);
                         textBox1.Text = text1.ToString();
-                        lblTitle6.Text = textBox1.Text.ToString();
+                        lblTitle6.Text = textBox1.Text;
                     }
                 }
             }
@@ -1300,8 +1300,8 @@ namespace Md5Creator
                 {
                     if (text.Contains(txtSHA1HashData.Text))
                     {
-                        textBox1.Text = text.ToString();
-                        lblTitle6.Text = textBox1.Text.ToString();
+                        textBox1.Text = text;
+                        lblTitle6.Text = textBox1.Text;
                     }
                 }
 
@@ -1354,7 +1354,7 @@ namespace Md5Creator
                     }
 
                     // Reported only when the whole percentage changes, not once per block.
-                    int percent = fileSize > 0 ? (int)((double)totalBytesRead * 100.0 / (double)fileSize) : 100;
+                    int percent = fileSize > 0 ? (int)(totalBytesRead * 100.0 / fileSize) : 100;
                     if (percent != sentPercent)
                         backgroundWorker2.ReportProgress(sentPercent = percent);
                 } while (bytesRead != 0);

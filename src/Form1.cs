@@ -134,7 +134,7 @@ File.Delete(MyFile1);
         {
         try {
 
-        string MyUrl = textBox23.Lines[12].ToString();
+        string MyUrl = textBox23.Lines[12];
         WebClient client = new WebClient();
         Stream stream = client.OpenRead(MyUrl);
         StreamReader reader = new StreamReader(stream);
@@ -148,7 +148,7 @@ File.Delete(MyFile1);
         {
         try {
 
-        string MyUrl = textBox23.Lines[13].ToString();
+        string MyUrl = textBox23.Lines[13];
         WebClient client = new WebClient();
         Stream stream = client.OpenRead(MyUrl);
         StreamReader reader = new StreamReader(stream);
@@ -668,7 +668,7 @@ void iz22u23()
 
         // Line 0 of textBox23 is the first mirror address. Line 1 is used by onlineA, and lines 12
         // and 13 are used by provjeraA and provjeraB.
-        string MyUrl = textBox23.Lines[0].ToString();
+        string MyUrl = textBox23.Lines[0];
         string MyFile = Path.GetDirectoryName(Application.ExecutablePath) + "/updtponline.txt";
 
         WebClient client = new WebClient();
@@ -718,7 +718,7 @@ void iz22u23()
         // the same copy again later.
         if (string.IsNullOrWhiteSpace(textBox7.Text))
 {
- onlineA(); textBox7.Text = textBox16.Text.ToString();
+ onlineA(); textBox7.Text = textBox16.Text;
 }
 
    
@@ -807,7 +807,7 @@ if (f.Length == 0)
             
             try {
 
-        string MyUrl = textBox23.Lines[1].ToString();
+        string MyUrl = textBox23.Lines[1];
         string MyFile = Path.GetDirectoryName(Application.ExecutablePath) + "/updtponlineA.txt";
 
         WebClient client = new WebClient();
@@ -850,7 +850,7 @@ if (f.Length == 0)
 
         if (string.IsNullOrWhiteSpace(textBox7.Text))
 {
-  textBox7.Text = textBox16.Text.ToString();
+  textBox7.Text = textBox16.Text;
 }
    
   } 
