@@ -326,11 +326,10 @@ namespace Md5Creator {
             try {
                 string ucitajhomepage = Path.GetDirectoryName(Application.ExecutablePath) + "/homepage.txt";
                 if(System.IO.File.Exists(ucitajhomepage)) {
-                    string home = Path.GetDirectoryName(Application.ExecutablePath) + "/homepage.txt";
                     // The attributes are reset to Normal before reading and set to Hidden and
                     // System again afterwards, so the file is hidden again until delhomepage
                     // removes it.
-                    File.SetAttributes(home, FileAttributes.Normal);
+                    File.SetAttributes(ucitajhomepage, FileAttributes.Normal);
                     textBox13.Text = System.IO.File.ReadAllText(ucitajhomepage);
                     textBox13.Focus();
                     File.SetAttributes(ucitajhomepage, File.GetAttributes(ucitajhomepage) | FileAttributes.Hidden);
@@ -402,8 +401,7 @@ namespace Md5Creator {
             try {
                 string ucitajhomepage1 = Path.GetDirectoryName(Application.ExecutablePath) + "/homepage1.txt";
                 if(System.IO.File.Exists(ucitajhomepage1)) {
-                    string home1 = Path.GetDirectoryName(Application.ExecutablePath) + "/homepage1.txt";
-                    File.SetAttributes(home1, FileAttributes.Normal);
+                    File.SetAttributes(ucitajhomepage1, FileAttributes.Normal);
                     textBox15.Text = System.IO.File.ReadAllText(ucitajhomepage1);
                     textBox15.Focus();
                     File.SetAttributes(ucitajhomepage1, File.GetAttributes(ucitajhomepage1) | FileAttributes.Hidden);

@@ -26,8 +26,7 @@ namespace Md5Creator
 				string pfile = System.IO.Path.GetDirectoryName(Application.ExecutablePath) + "/updtponlineA.txt";
 				if (System.IO.File.Exists(pfile))
 				{
-					string filepath = System.IO.Path.GetDirectoryName(Application.ExecutablePath) + "/updtponlineA.txt";
-					System.IO.File.SetAttributes(filepath, FileAttributes.Normal);
+					System.IO.File.SetAttributes(pfile, FileAttributes.Normal);
 					// Loads the cached online list into textBox16, which is the box
 					// sha256utextbox16 and HashSHA256 search.
 					textBox16.Text = File.ReadAllText(pfile);
@@ -130,8 +129,7 @@ namespace Md5Creator
 			{
 				if (textBox7.Text != null)
 				{
-					List<string> myvar = new List<string>();
-					myvar = textBox7.Lines.ToList();
+					List<string> myvar = textBox7.Lines.ToList();
 					string tpsearch = txtSHA1HashData.Text;
 					string x = "";
 					foreach (string a in myvar)
@@ -161,8 +159,7 @@ namespace Md5Creator
 			{
 				if (textBox16.Text != null)
 				{
-					List<string> myvar2 = new List<string>();
-					myvar2 = textBox16.Lines.ToList();
+					List<string> myvar2 = textBox16.Lines.ToList();
 					string tpsearch2 = txtSHA1HashData.Text;
 					string x2 = "";
 					foreach (string a in myvar2)
@@ -189,8 +186,7 @@ namespace Md5Creator
 			{
 				if (textBox16.Text != null)
 				{
-					List<string> myvar2 = new List<string>();
-					myvar2 = textBox16.Lines.ToList();
+					List<string> myvar2 = textBox16.Lines.ToList();
 					string tpsearch2 = textBox36.Text;
 					string x2 = "";
 					foreach (string a in myvar2)
@@ -219,8 +215,7 @@ namespace Md5Creator
 			{
 				if (textBox7.Text != null)
 				{
-					List<string> myvar = new List<string>();
-					myvar = textBox7.Lines.ToList();
+					List<string> myvar = textBox7.Lines.ToList();
 					string tpsearch = textBox36.Text;
 					string x = "";
 					foreach (string a in myvar)
@@ -252,8 +247,7 @@ namespace Md5Creator
 					textBox1.AppendText(textBox36.Text + System.Environment.NewLine);
 					textBox1.AppendText("SHA256: " + textBox37.Text);
 					//ispis samo naslova u lblTitle6.Text
-					string twc1 = textBox1.Lines[0].Substring(0, 14);
-					lblTitle6.Text = twc1.ToString();
+					lblTitle6.Text = textBox1.Lines[0].Substring(0, 14);
 					textBox36.Text = "";
 					textBox37.Text = "";
 				}
@@ -263,8 +257,7 @@ namespace Md5Creator
 					textBox1.AppendText(textBox36.Text + System.Environment.NewLine);
 					textBox1.AppendText("SHA1: " + textBox37.Text);
 					//ispis samo naslova u lblTitle6.Text
-					string twc1 = textBox1.Lines[0].Substring(0, 14);
-					lblTitle6.Text = twc1.ToString();
+					lblTitle6.Text = textBox1.Lines[0].Substring(0, 14);
 					textBox36.Text = "";
 					textBox37.Text = "";
 				}
@@ -284,16 +277,14 @@ namespace Md5Creator
 		{
 			try
 			{
-				string url;
-				url = textBox23.Lines[2];
+				string url = textBox23.Lines[2];
 				WebClient wc = new WebClient();
 				Stream stream = wc.OpenRead(url);
 				StreamReader reader = new StreamReader(stream);
 				textBox20.Text = reader.ReadToEnd();
 				if (string.IsNullOrEmpty(textBox20.Text))
 				{
-					string url2;
-					url2 = textBox23.Lines[3];
+					string url2 = textBox23.Lines[3];
 					WebClient wc2 = new WebClient();
 					Stream stream2 = wc2.OpenRead(url2);
 					StreamReader reader2 = new StreamReader(stream2);
@@ -314,8 +305,7 @@ namespace Md5Creator
 			{
 				if (textBox20.Text != null)
 				{
-					List<string> myvar = new List<string>();
-					myvar = textBox20.Lines.ToList();
+					List<string> myvar = textBox20.Lines.ToList();
 					string tpsearch = txtSHA1HashData.Text;
 					string x = "";
 					foreach (string a in myvar)
@@ -341,8 +331,7 @@ namespace Md5Creator
 			{
 				if (textBox20.Text != null)
 				{
-					List<string> myvar2 = new List<string>();
-					myvar2 = textBox20.Lines.ToList();
+					List<string> myvar2 = textBox20.Lines.ToList();
 					string tpsearch2 = textBox36.Text;
 					string x2 = "";
 					foreach (string a in myvar2)
@@ -368,8 +357,7 @@ namespace Md5Creator
 			{
 				if (textBox20.Text != null)
 				{
-					List<string> myvar = new List<string>();
-					myvar = textBox20.Lines.ToList();
+					List<string> myvar = textBox20.Lines.ToList();
 					string tpsearch = txtSHA1HashData.Text;
 					string x = "";
 					foreach (string a in myvar)
@@ -395,8 +383,7 @@ namespace Md5Creator
 			{
 				if (textBox20.Text != null)
 				{
-					List<string> myvar2 = new List<string>();
-					myvar2 = textBox20.Lines.ToList();
+					List<string> myvar2 = textBox20.Lines.ToList();
 					string tpsearch2 = textBox36.Text;
 					string x2 = "";
 					foreach (string a in myvar2)
@@ -427,8 +414,7 @@ namespace Md5Creator
 			{
 				if (textBox20.Text != null)
 				{
-					List<string> myvar = new List<string>();
-					myvar = textBox20.Lines.ToList();
+					List<string> myvar = textBox20.Lines.ToList();
 					string tpsearch = txtSHA1HashData.Text;
 
 					foreach (string a in myvar)
@@ -461,8 +447,7 @@ namespace Md5Creator
 			{
 				if (textBox20.Text != null)
 				{
-					List<string> myvar = new List<string>();
-					myvar = textBox20.Lines.ToList();
+					List<string> myvar = textBox20.Lines.ToList();
 					string tpsearch = txtSHA1HashData.Text;
 					string x = "";
 					foreach (string a in myvar)
@@ -478,8 +463,7 @@ namespace Md5Creator
 								// SHA-256 match the SHA-1 is the line before it (-1).
 								textBox1.AppendText("SHA256: " + myvar[myvar.IndexOf(a) + 1]);
 								//ispis samo naslova u lblTitle6.Text
-								string twc1 = textBox1.Lines[0].Substring(0, 14);
-								lblTitle6.Text = twc1.ToString();
+								lblTitle6.Text = textBox1.Lines[0].Substring(0, 14);
 							};
 							if (a.Length == 64)
 							{
@@ -488,8 +472,7 @@ namespace Md5Creator
 								textBox1.AppendText(x + System.Environment.NewLine);
 								textBox1.AppendText("SHA1: " + myvar[myvar.IndexOf(a) - 1]);
 								//ispis samo naslova u lblTitle6.Text
-								string twc1 = textBox1.Lines[0].Substring(0, 14);
-								lblTitle6.Text = twc1.ToString();
+								lblTitle6.Text = textBox1.Lines[0].Substring(0, 14);
 							};
 						}
 					}
@@ -829,10 +812,8 @@ namespace Md5Creator
 		{
 			try
 			{
-				string s = lblTitle6.Text;
 				// Keeps only the text before the first '-'; a title without a dash is left whole.
-				string firstpart = s.Split('-')[0];
-				lblTitle6.Text = firstpart;
+				lblTitle6.Text = lblTitle6.Text.Split('-')[0];
 			}
 			catch
 			{

@@ -176,7 +176,7 @@ namespace Md5Creator
             {
                 this.listView3.Items.Clear();
                 FileInfo fileInfo = new FileInfo(fileName3);
-                ListViewItem listViewItem = this.listView3.Items.Add(fileInfo.Extension);
+                this.listView3.Items.Add(fileInfo.Extension);
                 // Extension tests are case-sensitive string compares. Only the three spellings
                 // listed match; ".iSo" falls through to the generic icon below.
                 if (fileInfo.Extension == ".iso" || fileInfo.Extension == ".ISO" || fileInfo.Extension == ".Iso")
@@ -212,8 +212,6 @@ namespace Md5Creator
             this.textBox29.Text = "        " + this.OpenFileDialog.FileName;
             this.textBox4.Text = Path.GetFileName(this.OpenFileDialog.FileName);
             string fileName4 = this.OpenFileDialog.FileName;
-            string safeFileName1 = this.OpenFileDialog.SafeFileName;
-            string m = fileName4;
             this.textBox2.Text = fileName4;
             this.FileSize1();
             this.GetFileSize();
@@ -825,8 +823,7 @@ namespace Md5Creator
                     // If the key or the value is missing, GetValue returns null and ToString
                     // throws. The catch then leaves label31 with its previous text. path() depends
                     // on that empty starting text for its third branch.
-                    string str = registryKey.GetValue("Check").ToString();
-                    label31.Text = str;
+                    label31.Text = registryKey.GetValue("Check").ToString();
                 }
             }
             catch
@@ -844,8 +841,7 @@ namespace Md5Creator
             {
                 using (RegistryKey registryKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("SOFTWARE\\Classes\\Classes"))
                 {
-                    string str = registryKey.GetValue("Detect").ToString();
-                    label32.Text = str;
+                    label32.Text = registryKey.GetValue("Detect").ToString();
                 }
             }
             catch
@@ -863,8 +859,7 @@ namespace Md5Creator
             {
                 using (RegistryKey registryKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("SOFTWARE\\Classes"))
                 {
-                    string str = registryKey.GetValue("Provjer").ToString();
-                    label33.Text = str;
+                    label33.Text = registryKey.GetValue("Provjer").ToString();
                 }
             }
             catch

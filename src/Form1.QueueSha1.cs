@@ -12,7 +12,6 @@ using System.Windows.Forms;
 using Microsoft.Win32;
 using System.Security.Cryptography;
 using System.Media;
-using System.Diagnostics;
 using System.Drawing.Drawing2D;
 using System.Runtime.CompilerServices;
 using xDialog;

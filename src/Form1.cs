@@ -29,8 +29,7 @@ namespace Md5Creator
           string MyFile = Path.GetDirectoryName(Application.ExecutablePath) + "/LogSys.txt";
           if (File.Exists(MyFile))
             {
-                string MyFile1 = Path.GetDirectoryName(Application.ExecutablePath) + "/LogSys.txt";
-                File.SetAttributes(MyFile1, FileAttributes.Normal);
+                File.SetAttributes(MyFile, FileAttributes.Normal);
                  
              
                    FileTextBox.Text = File.ReadAllText(MyFile);
@@ -69,8 +68,7 @@ namespace Md5Creator
           string MyFile1A = Path.GetDirectoryName(Application.ExecutablePath) + "/LogSys1.txt";
           if (File.Exists(MyFile1A))
             {
-                string MyFile1A1 = Path.GetDirectoryName(Application.ExecutablePath) + "/LogSys1.txt";
-                File.SetAttributes(MyFile1A1, FileAttributes.Normal);
+                File.SetAttributes(MyFile1A, FileAttributes.Normal);
                  
              
                    textBox4.Text = File.ReadAllText(MyFile1A);
@@ -741,8 +739,7 @@ void iz22u23()
 string MyFile = Path.GetDirectoryName(Application.ExecutablePath) + "/updtponline.txt";
 if (File.Exists(MyFile))
 {
-string MyFile1 = Path.GetDirectoryName(Application.ExecutablePath) + "/updtponline.txt";
-File.SetAttributes(MyFile1, FileAttributes.Normal);
+File.SetAttributes(MyFile, FileAttributes.Normal);
  
 					textBox7.Text = File.ReadAllText(MyFile); this.textBox7.Focus(); this.textBox7.Select(0, 0);
 						  
