@@ -443,7 +443,7 @@ namespace Md5Creator
             toolTip.SetToolTip(this.button2, "Verification includes all edition, all languages:\r\nWindows OS, Windows Server and Office (MSDN, VLSC).");
         }
 
-        private void tooltipbut3()
+        private void tooltipselectfile()
         {
             ToolTip toolTip = new ToolTip();
             toolTip.ToolTipTitle = "Input files";
@@ -457,7 +457,7 @@ namespace Md5Creator
             toolTip.SetToolTip(this.SelectFileButton, "Input files (full path)");
         }
 
-        private void tooltipbut4()
+        private void tooltipgeneratehash()
         {
             ToolTip toolTip = new ToolTip();
             toolTip.ToolTipTitle = "Verify file";
@@ -471,7 +471,7 @@ namespace Md5Creator
             toolTip.SetToolTip(this.GenerateHashButton, "Verification includes all edition, all languages:\r\nWindows OS, Windows Server and Office (MSDN, VLSC...).");
         }
 
-        private void tooltipbut8()
+        private void tooltipgeneratehash1()
         {
             ToolTip toolTip = new ToolTip();
             toolTip.ToolTipTitle = "Verify file";
@@ -486,7 +486,7 @@ namespace Md5Creator
         }
              
         
-        private void tooltipbut5()
+        private void tooltipclear()
         {
             ToolTip toolTip = new ToolTip();
             toolTip.ToolTipTitle = "Delete content";
@@ -497,12 +497,12 @@ namespace Md5Creator
             toolTip.AutoPopDelay = 5000;
             toolTip.InitialDelay = 1000;
             toolTip.ReshowDelay = 500;
-            // tooltipbut5a also targets btnClear. Its tip should match the button's current role,
-            // which hashes256 switches to Exit.
+            // tooltipclearexit also targets btnClear. Its tip should match the button's current
+            // role, which hashes256 switches to Exit.
             toolTip.SetToolTip(this.btnClear, "Delete all content");
         }
 
-        private void tooltipbut5a()
+        private void tooltipclearexit()
         {
             ToolTip toolTip = new ToolTip();
             toolTip.ToolTipTitle = "Exit";
@@ -516,7 +516,7 @@ namespace Md5Creator
             toolTip.SetToolTip(this.btnClear, "Cancel");
         }
 
-        private void tooltipbut6()
+        private void tooltipbut1()
         {
             ToolTip toolTip = new ToolTip();
             toolTip.ToolTipTitle = "Abort";
@@ -530,7 +530,7 @@ namespace Md5Creator
             toolTip.SetToolTip(this.button1, "Abort verification");
         }
 
-        private void tooltippicbox7()
+        private void tooltippicbox6()
         {
             ToolTip toolTip = new ToolTip();
             toolTip.ToolTipTitle = "Alex Sample - Sampletown";
@@ -572,7 +572,7 @@ namespace Md5Creator
             toolTip.SetToolTip(this.pictureBox11, "Thank you for your donation!");
         }
 
-        private void tooltipbut4a()
+        private void tooltipbut4()
         {
             ToolTip toolTip = new ToolTip();
             toolTip.ToolTipTitle = "Verify file";
@@ -654,10 +654,9 @@ namespace Md5Creator
         }
 
         /// <summary>
-        /// Despite the name, this registers the verb for .img files. deleteesd1 removes the same
-        /// key.
+        /// Registers the verb for .img files. deleteimg1 removes the same key.
         /// </summary>
-        private void esd()
+        private void img()
         {
             try
             {
@@ -884,7 +883,7 @@ namespace Md5Creator
                 if (this.label31.Text == "Disabled" || this.label32.Text == "OFF" || this.label33.Text == "Isklj")
                 {
                     this.deleteiso1();
-                    this.deleteesd1();
+                    this.deleteimg1();
                     this.deleteexe();
                     this.deletecheck();
                     this.deleteverify();
@@ -909,7 +908,7 @@ namespace Md5Creator
                     // moved.
                     this.exe1();
                     this.iso();
-                    this.esd();
+                    this.img();
                     this.enabledToolStripMenuItem.Enabled = false;
                     this.disabledToolStripMenuItem.Enabled = true;
                     this.programOnTheContextMenuToolStripMenuItem.Text = "Program on the Context Menu - ON"; 
@@ -924,7 +923,7 @@ namespace Md5Creator
                 else if (this.label31.Text == "" || this.label32.Text=="" || this.label33.Text == "")
                 {
                     this.deleteiso1();
-                    this.deleteesd1();
+                    this.deleteimg1();
                     this.deleteexe();
                     this.deletecheck();
                     this.deleteverify();
@@ -1010,7 +1009,7 @@ namespace Md5Creator
             }
         }
 
-        private void deleteesd1()
+        private void deleteimg1()
         {
             try
             {

@@ -123,24 +123,24 @@ namespace Md5Creator
                     }
                     
                     tooltipbut2();
-                    tooltipbut3();
-                    tooltipbut4();
-                    tooltipbut8();
-                    tooltipbut6();
+                    tooltipselectfile();
+                    tooltipgeneratehash();
+                    tooltipgeneratehash1();
+                    tooltipbut1();
                     tooltiptext();
-                    tooltippicbox7();
+                    tooltippicbox6();
                     tooltippicbox10();
                     tooltippicbox11();
-                    tooltiptext1();
-                    tooltiptext2();
-                    tooltipbut4a();
+                    tooltiplabel34();
+                    tooltiplabel35();
+                    tooltipbut4();
                     label10tol();
                 }
 
             }
             catch { }
         }
-        private void tooltiptext1()
+        private void tooltiplabel34()
         {
             ToolTip ToolTipA = new ToolTip();
             ToolTipA.ToolTipTitle = "Important note";
@@ -155,7 +155,7 @@ namespace Md5Creator
             ToolTipA.ReshowDelay = 200;
             ToolTipA.SetToolTip(label34, "Check Verify using SHA-256 to verify Windows 10, 11 and Windows Server (updated January 2024)");
         }
-        private void tooltiptext2()
+        private void tooltiplabel35()
         {
             ToolTip ToolTipA = new ToolTip();
             ToolTipA.ToolTipTitle = "Important note";

@@ -372,7 +372,7 @@ namespace Md5Creator
         {
             exe1();
             iso();
-            esd();
+            img();
             deletecheck();
             deleteverify();
             deleteprovjer();
@@ -392,7 +392,7 @@ namespace Md5Creator
         private void disabledToolStripMenuItem_Click_1(object sender, EventArgs e)
         {
             deleteiso1();
-            deleteesd1();
+            deleteimg1();
             deleteexe();
             deletecheck();
             deleteverify();
