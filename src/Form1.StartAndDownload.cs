@@ -808,7 +808,7 @@ namespace Md5Creator
                 pictureBox2.Visible = false;
                 radioButton1.Enabled = false;
                 radioButton2.Enabled = false;
-                #region Task.Factory
+                #region worker and timers
                 // The file path goes to the hashing worker as its argument; the timers started
                 // next drive the progress display and the elapsed-time label.
                 BackgroundWorker.RunWorkerAsync(this.FileTextBox.Text);
@@ -828,16 +828,16 @@ namespace Md5Creator
                 label23.Visible = true;
                 label23.ForeColor = Color.Yellow;
                 label25.Visible = true;
-                #endregion Task.Factory
+                #endregion worker and timers
 
-                #region timer3
+                #region stopwatch
                 // A new Stopwatch is created for each run, so elapsed time starts at zero rather
                 // than continuing from a previous run.
                 stopWatch = new Stopwatch();
                
                 mytimer.Enabled = true;
                 stopWatch.Start();
-                #endregion timer3
+                #endregion stopwatch
 
                
 

@@ -134,22 +134,22 @@ namespace Md5Creator
             }
         }
 
-        private void fix()
+        private void estimate5()
         {
             try
             {
-                int hah;
-                if (int.TryParse(label19.Text, out hah))
+                int elapsed;
+                if (int.TryParse(label19.Text, out elapsed))
                 {
                     if (label20.Text == "5")
                     {
                         if (label19.Text == "0")
                         {
-                            label28.Text = ((hah + 1) * 20).ToString();
+                            label28.Text = ((elapsed + 1) * 20).ToString();
                         }
                         else
                         {
-                            label28.Text = (hah * 20).ToString();
+                            label28.Text = (elapsed * 20).ToString();
                         }
                     }
                 }
@@ -159,22 +159,22 @@ namespace Md5Creator
             }
         }
 
-        private void fix1()
+        private void estimate10()
         {
             try
             {
-                int hah;
-                if (int.TryParse(label19.Text, out hah))
+                int elapsed;
+                if (int.TryParse(label19.Text, out elapsed))
                 {
                     if (label20.Text == "10")
                     {
                         if (label19.Text == "0")
                         {
-                            label28.Text = ((hah + 1) * 10).ToString();
+                            label28.Text = ((elapsed + 1) * 10).ToString();
                         }
                         else
                         {
-                            label28.Text = (hah * 10).ToString();
+                            label28.Text = (elapsed * 10).ToString();
                         }
                     }
                 }
@@ -184,22 +184,22 @@ namespace Md5Creator
             }
         }
 
-        private void fix2()
+        private void estimate20()
         {
             try
             {
-                int hah;
-                if (int.TryParse(label19.Text, out hah))
+                int elapsed;
+                if (int.TryParse(label19.Text, out elapsed))
                 {
                     if (label20.Text == "20")
                     {
                         if (label19.Text == "0")
                         {
-                            label28.Text = ((hah + 1) * 5).ToString();
+                            label28.Text = ((elapsed + 1) * 5).ToString();
                         }
                         else
                         {
-                            label28.Text = (hah * 5).ToString();
+                            label28.Text = (elapsed * 5).ToString();
                         }
                     }
                 }
@@ -209,22 +209,22 @@ namespace Md5Creator
             }
         }
 
-        private void fix5()
+        private void estimate50()
         {
             try
             {
-                int hah;
-                if (int.TryParse(label19.Text, out hah))
+                int elapsed;
+                if (int.TryParse(label19.Text, out elapsed))
                 {
                     if (label20.Text == "50")
                     {
                         if (label19.Text == "0")
                         {
-                            label28.Text = ((hah + 1) * 2).ToString();
+                            label28.Text = ((elapsed + 1) * 2).ToString();
                         }
                         else
                         {
-                            label28.Text = (hah * 2).ToString();
+                            label28.Text = (elapsed * 2).ToString();
                         }
                     }
                 }
@@ -234,22 +234,22 @@ namespace Md5Creator
             }
         }
 
-        private void fix3()
+        private void estimate33()
         {
             try
             {
-                int hah;
-                if (int.TryParse(label19.Text, out hah))
+                int elapsed;
+                if (int.TryParse(label19.Text, out elapsed))
                 {
                     if (label20.Text == "33")
                     {
                         if (label19.Text == "0")
                         {
-                            label28.Text = ((hah + 1) * 3).ToString();
+                            label28.Text = ((elapsed + 1) * 3).ToString();
                         }
                         else
                         {
-                            label28.Text = (hah * 3).ToString();
+                            label28.Text = (elapsed * 3).ToString();
                         }
                     }
                 }
@@ -259,18 +259,18 @@ namespace Md5Creator
             }
         }
 
-        private void fix4()
+        private void overrun95()
         {
             try
             {
-                int proba, sl;
-                if (int.TryParse(label28.Text, out proba) && int.TryParse(label19.Text, out sl))
+                int estimate, elapsed;
+                if (int.TryParse(label28.Text, out estimate) && int.TryParse(label19.Text, out elapsed))
                 {
-                    if (sl > proba)
+                    if (elapsed > estimate)
                     {
                         if (label20.Text == "95")
                         {
-                            label30.Text = (1 + (proba - sl) + (sl - proba)).ToString();
+                            label30.Text = (1 + (estimate - elapsed) + (elapsed - estimate)).ToString();
                         }
                     }
                 }
@@ -285,16 +285,16 @@ namespace Md5Creator
         {
             try
             {
-                int proba, sl;
-                if (int.TryParse(label28.Text, out proba) && int.TryParse(label19.Text, out sl))
+                int estimate, elapsed;
+                if (int.TryParse(label28.Text, out estimate) && int.TryParse(label19.Text, out elapsed))
                 {
-                    if (!(proba < sl))
+                    if (!(estimate < elapsed))
                     {
-                        label30.Text = (proba - sl).ToString();
+                        label30.Text = (estimate - elapsed).ToString();
                     }
-                    if (sl > proba)
+                    if (elapsed > estimate)
                     {
-                        label30.Text = (1 + (proba - sl) + (sl - proba)).ToString();
+                        label30.Text = (1 + (estimate - elapsed) + (elapsed - estimate)).ToString();
                     }
                 }
             }
@@ -306,12 +306,12 @@ namespace Md5Creator
 
         private void timer5_Tick(object sender, EventArgs e)
         {
-            fix();
-            fix1();
-            fix2();
-            fix3();
-            fix5();
-            fix4();
+            estimate5();
+            estimate10();
+            estimate20();
+            estimate33();
+            estimate50();
+            overrun95();
             secunde();
             if (label20.Text == "5")
             {
