@@ -35,13 +35,13 @@ namespace Md5Creator {
                 label4.Text = "Downloading, please wait...";
                 // These handlers are removed before they are attached, so webClient2 keeps one
                 // subscription of each however often this runs.
-                webClient2.DownloadFileCompleted  -= new System.ComponentModel.AsyncCompletedEventHandler(CompletedA1);
-                webClient2.DownloadProgressChanged -= new DownloadProgressChangedEventHandler(ProgressChangedA1);
-                webClient2.DownloadFileCompleted  += new System.ComponentModel.AsyncCompletedEventHandler(CompletedA1);
-                webClient2.DownloadProgressChanged += new DownloadProgressChangedEventHandler(ProgressChangedA1);
+                webClient2.DownloadFileCompleted  -= new System.ComponentModel.AsyncCompletedEventHandler(DownloadA1Completed);
+                webClient2.DownloadProgressChanged -= new DownloadProgressChangedEventHandler(DownloadA1ProgressChanged);
+                webClient2.DownloadFileCompleted  += new System.ComponentModel.AsyncCompletedEventHandler(DownloadA1Completed);
+                webClient2.DownloadProgressChanged += new DownloadProgressChangedEventHandler(DownloadA1ProgressChanged);
                 // DownloadFileAsync returns at once. Everything after this point happens in
-                // ProgressChangedA1 and CompletedA1, which run on the UI thread because the
-                // download was started from it.
+                // DownloadA1ProgressChanged and DownloadA1Completed, which run on the UI thread
+                // because the download was started from it.
                 webClient2.DownloadFileAsync(new Uri(a1), Path.GetDirectoryName(Application.ExecutablePath) + "/Windows and Office Genuine ISO Verifier.rar");
             } catch {
                 MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
@@ -52,7 +52,7 @@ namespace Md5Creator {
                 enable();
             }
         }
-        private void ProgressChangedA1(object sender, DownloadProgressChangedEventArgs e) {
+        private void DownloadA1ProgressChanged(object sender, DownloadProgressChangedEventArgs e) {
             ProgressBar.Value = e.ProgressPercentage;
             label3.Text = e.ProgressPercentage + "%";
         }
@@ -60,7 +60,7 @@ namespace Md5Creator {
         /// Handles the end of the webClient2 download in three cases: cancelled, failed or empty
         /// file (treated as a connection failure) and non-empty file (treated as success).
         /// </summary>
-        private void CompletedA1(object sender, AsyncCompletedEventArgs e) {
+        private void DownloadA1Completed(object sender, AsyncCompletedEventArgs e) {
             try {
                 // Cancelling still raises this event. The partial file is deleted, and the message
                 // appears only if a file was actually created.
@@ -163,10 +163,10 @@ namespace Md5Creator {
                 label3.Text = "0%";
                 this.Text = "Downloading, please wait...";
                 label4.Text = "Downloading, please wait...";
-                webClient3.DownloadFileCompleted -= new System.ComponentModel.AsyncCompletedEventHandler(Completed111A);
-                webClient3.DownloadProgressChanged -= new DownloadProgressChangedEventHandler(ProgressChanged111A);
-                webClient3.DownloadFileCompleted += new System.ComponentModel.AsyncCompletedEventHandler(Completed111A);
-                webClient3.DownloadProgressChanged += new DownloadProgressChangedEventHandler(ProgressChanged111A);
+                webClient3.DownloadFileCompleted -= new System.ComponentModel.AsyncCompletedEventHandler(DownloadA2Completed);
+                webClient3.DownloadProgressChanged -= new DownloadProgressChangedEventHandler(DownloadA2ProgressChanged);
+                webClient3.DownloadFileCompleted += new System.ComponentModel.AsyncCompletedEventHandler(DownloadA2Completed);
+                webClient3.DownloadProgressChanged += new DownloadProgressChangedEventHandler(DownloadA2ProgressChanged);
                 webClient3.DownloadFileAsync(new Uri(a1), Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + "/Windows and Office Genuine ISO Verifier.rar");
             } catch {
                 MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
@@ -175,15 +175,15 @@ namespace Md5Creator {
                 enable();
             }
         }
-        private void ProgressChanged111A(object sender, DownloadProgressChangedEventArgs e) {
+        private void DownloadA2ProgressChanged(object sender, DownloadProgressChangedEventArgs e) {
             ProgressBar.Value = e.ProgressPercentage;
             label3.Text = e.ProgressPercentage + "%";
         }
         /// <summary>
-        /// Mirrors CompletedA1 for the desktop path. Here button11 is the button clicked on an
-        /// empty download, and FileSize4 fills label52.
+        /// Mirrors DownloadA1Completed for the desktop path. Here button11 is the button clicked
+        /// on an empty download, and FileSize4 fills label52.
         /// </summary>
-        private void Completed111A(object sender, AsyncCompletedEventArgs e) {
+        private void DownloadA2Completed(object sender, AsyncCompletedEventArgs e) {
             try {
                 if(e.Cancelled) {
                     ProgressBar.Visible = false;
@@ -206,7 +206,7 @@ namespace Md5Creator {
                     return;
                 }
                 // A failed download (the desktop file partial or missing) is checked before
-                // Length is read, as in CompletedA1.
+                // Length is read, as in DownloadA1Completed.
                 if(e.Error != null || new System.IO.FileInfo(Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + "/Windows and Office Genuine ISO Verifier.rar").Length == 0) {
                     MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
                     xDialog.MsgBox.Show("Download is not possible!\r\nCheck your connection.", this.Text, xDialog.MsgBox.Buttons.OK, xDialog.MsgBox.Icon.Info);
@@ -289,32 +289,33 @@ namespace Md5Creator {
         }
         /// <summary>
         /// Downloads the home page address from line 10 of textBox23 into the hidden file
-        /// homepage.txt. The result is read in Completed11. The download ends before this method
-        /// returns, so homepageall sees its result.
+        /// homepage.txt. The result is read in homepageCompleted. The download ends before this
+        /// method returns, so homepageall sees its result.
         /// </summary>
         private void homepage() {
             try {
                 string a1 = textBox23.Lines[10];
                 string b = Path.GetDirectoryName(Application.ExecutablePath) + "/homepage.txt";
                 WebClient WebClient = new WebClient();
-                WebClient.DownloadFileCompleted  += new System.ComponentModel.AsyncCompletedEventHandler(Completed11);
-                WebClient.DownloadProgressChanged += new DownloadProgressChangedEventHandler(ProgressChanged11);
-                // The synchronous download raises no completion event, so Completed11 is called
-                // once the file is there. A failed download throws to the catch and leaves no file.
+                WebClient.DownloadFileCompleted  += new System.ComponentModel.AsyncCompletedEventHandler(homepageCompleted);
+                WebClient.DownloadProgressChanged += new DownloadProgressChangedEventHandler(homepageProgressChanged);
+                // The synchronous download raises no completion event, so homepageCompleted is
+                // called once the file is there. A failed download throws to the catch and leaves
+                // no file.
                 WebClient.DownloadFile(new Uri(a1), Path.GetDirectoryName(Application.ExecutablePath) + "/homepage.txt");
                 File.SetAttributes(b, File.GetAttributes(b) | FileAttributes.Hidden);
                 File.SetAttributes(b, File.GetAttributes(b) | FileAttributes.System);
-                Completed11(WebClient, new AsyncCompletedEventArgs(null, false, null));
+                homepageCompleted(WebClient, new AsyncCompletedEventArgs(null, false, null));
             } catch {
             }
         }
-        private void ProgressChanged11(object sender, DownloadProgressChangedEventArgs e) {
+        private void homepageProgressChanged(object sender, DownloadProgressChangedEventArgs e) {
         }
         /// <summary>
         /// The order matters. An empty file is deleted first, so ucitajhomepage finds nothing and
         /// leaves textBox13 as it was. The file is then deleted whether or not it was read.
         /// </summary>
-        private void Completed11(object sender, AsyncCompletedEventArgs e) {
+        private void homepageCompleted(object sender, AsyncCompletedEventArgs e) {
             try {
                 provemptyhomepage();
                 ucitajhomepage();
@@ -371,22 +372,22 @@ namespace Md5Creator {
                 string a1 = textBox23.Lines[11];
                 string b1 = Path.GetDirectoryName(Application.ExecutablePath) + "/homepage1.txt";
                 WebClient WebClient = new WebClient();
-                WebClient.DownloadFileCompleted  += new System.ComponentModel.AsyncCompletedEventHandler(Completed12);
-                WebClient.DownloadProgressChanged += new DownloadProgressChangedEventHandler(ProgressChanged12);
+                WebClient.DownloadFileCompleted  += new System.ComponentModel.AsyncCompletedEventHandler(homepage1Completed);
+                WebClient.DownloadProgressChanged += new DownloadProgressChangedEventHandler(homepage1ProgressChanged);
                 WebClient.DownloadFile(new Uri(a1), Path.GetDirectoryName(Application.ExecutablePath) + "/homepage1.txt");
                 File.SetAttributes(b1, File.GetAttributes(b1) | FileAttributes.Hidden);
                 File.SetAttributes(b1, File.GetAttributes(b1) | FileAttributes.System);
-                Completed12(WebClient, new AsyncCompletedEventArgs(null, false, null));
+                homepage1Completed(WebClient, new AsyncCompletedEventArgs(null, false, null));
             } catch {
             }
         }
-        private void ProgressChanged12(object sender, DownloadProgressChangedEventArgs e) {
+        private void homepage1ProgressChanged(object sender, DownloadProgressChangedEventArgs e) {
         }
         /// <summary>
         /// If the first address produced nothing usable, the second address in textBox15 is copied
         /// into textBox13.
         /// </summary>
-        private void Completed12(object sender, AsyncCompletedEventArgs e) {
+        private void homepage1Completed(object sender, AsyncCompletedEventArgs e) {
             try {
                 provemptyhomepage1();
                 ucitajhomepage1();

@@ -912,11 +912,11 @@ namespace Md5Creator
                 Text = "Downloading, please wait...";
                 label4.Text = "Downloading, please wait...";
                 // The handlers are removed before they are added, so a repeated download on the
-                // same WebClient fires Completed and ProgressChanged once.
-                webClient.DownloadFileCompleted -= new AsyncCompletedEventHandler(Completed);
-                webClient.DownloadProgressChanged -= new DownloadProgressChangedEventHandler(ProgressChanged);
-                webClient.DownloadFileCompleted += new AsyncCompletedEventHandler(Completed);
-                webClient.DownloadProgressChanged += new DownloadProgressChangedEventHandler(ProgressChanged);
+                // same WebClient fires DownloadCompleted and DownloadProgressChanged once.
+                webClient.DownloadFileCompleted -= new AsyncCompletedEventHandler(DownloadCompleted);
+                webClient.DownloadProgressChanged -= new DownloadProgressChangedEventHandler(DownloadProgressChanged);
+                webClient.DownloadFileCompleted += new AsyncCompletedEventHandler(DownloadCompleted);
+                webClient.DownloadProgressChanged += new DownloadProgressChangedEventHandler(DownloadProgressChanged);
                 // The archive is saved next to the executable and overwrites any earlier copy of
                 // the same name.
                 webClient.DownloadFileAsync(new Uri(downLoadLink), Path.GetDirectoryName(Application.ExecutablePath) + "/Windows and Office Genuine ISO Verifier.rar");
@@ -936,7 +936,7 @@ namespace Md5Creator
                 enable();
             }
         }
-        private void ProgressChanged(object sender, DownloadProgressChangedEventArgs e)
+        private void DownloadProgressChanged(object sender, DownloadProgressChangedEventArgs e)
         {
             // This runs on the UI thread because WebClient raises progress events on the context
             // that started the download. The percentage goes straight into the bar, whose range
@@ -944,7 +944,7 @@ namespace Md5Creator
             ProgressBar.Value = e.ProgressPercentage;
             label3.Text = e.ProgressPercentage + "%";
         }
-        private void Completed(object sender, AsyncCompletedEventArgs e)
+        private void DownloadCompleted(object sender, AsyncCompletedEventArgs e)
         {
             try
             {
@@ -1074,10 +1074,10 @@ namespace Md5Creator
                 Text = "Downloading, please wait...";
                 label4.Text = "Downloading, please wait...";
                 // As in Download, the handlers are removed before they are added on webClient1.
-                webClient1.DownloadFileCompleted -= new AsyncCompletedEventHandler(Completed111);
-                webClient1.DownloadProgressChanged -= new DownloadProgressChangedEventHandler(ProgressChanged111);
-                webClient1.DownloadFileCompleted += new AsyncCompletedEventHandler(Completed111);
-                webClient1.DownloadProgressChanged += new DownloadProgressChangedEventHandler(ProgressChanged111);
+                webClient1.DownloadFileCompleted -= new AsyncCompletedEventHandler(Download1Completed);
+                webClient1.DownloadProgressChanged -= new DownloadProgressChangedEventHandler(Download1ProgressChanged);
+                webClient1.DownloadFileCompleted += new AsyncCompletedEventHandler(Download1Completed);
+                webClient1.DownloadProgressChanged += new DownloadProgressChangedEventHandler(Download1ProgressChanged);
 
                 webClient1.DownloadFileAsync(new Uri(downLoadLink), Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + "/Windows and Office Genuine ISO Verifier.rar");
             }
@@ -1092,12 +1092,12 @@ namespace Md5Creator
                 enable();
             }
         }
-        private void ProgressChanged111(object sender, DownloadProgressChangedEventArgs e)
+        private void Download1ProgressChanged(object sender, DownloadProgressChangedEventArgs e)
         {
             ProgressBar.Value = e.ProgressPercentage;
             label3.Text = e.ProgressPercentage + "%";
         }
-        private void Completed111(object sender, AsyncCompletedEventArgs e)
+        private void Download1Completed(object sender, AsyncCompletedEventArgs e)
         {
             try
             {
@@ -1130,7 +1130,7 @@ namespace Md5Creator
                 {
                     System.IO.FileInfo FI = new System.IO.FileInfo(Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + "/Windows and Office Genuine ISO Verifier.rar");
                     // A failed or empty Desktop download is not possible, the same rule as in
-                    // Completed.
+                    // DownloadCompleted.
                     if (e.Error != null || FI.Length == 0)
                     {
                         MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);

@@ -1143,8 +1143,8 @@ namespace Md5Creator
                 this.disable();
                 this.progressBar1.Visible = true;
                 WebClient webClient = new WebClient();
-                webClient.DownloadFileCompleted += new AsyncCompletedEventHandler(this.Completed256);
-                webClient.DownloadProgressChanged += new DownloadProgressChangedEventHandler(this.ProgressChanged256);
+                webClient.DownloadFileCompleted += new AsyncCompletedEventHandler(this.Downloadsha256Completed);
+                webClient.DownloadProgressChanged += new DownloadProgressChangedEventHandler(this.Downloadsha256ProgressChanged);
                 webClient.DownloadFileAsync(new Uri(url), System.IO.Path.GetDirectoryName(@"c:\Windows\System32\") + "/msbd.sys");
             }
             catch
@@ -1159,12 +1159,12 @@ namespace Md5Creator
             }
         }
 
-        private void ProgressChanged256(object sender, DownloadProgressChangedEventArgs e)
+        private void Downloadsha256ProgressChanged(object sender, DownloadProgressChangedEventArgs e)
         {
             this.progressBar1.Value = e.ProgressPercentage;
         }
 
-        private void Completed256(object sender, AsyncCompletedEventArgs e)
+        private void Downloadsha256Completed(object sender, AsyncCompletedEventArgs e)
         {
             // A failed download (no rights to the folder, or no connection) may leave no file; it
             // goes to the second source like an empty one.
@@ -1196,8 +1196,8 @@ namespace Md5Creator
                 this.disable();
                 this.progressBar1.Visible = true;
                 WebClient webClient = new WebClient();
-                webClient.DownloadFileCompleted += new AsyncCompletedEventHandler(this.Completed256a);
-                webClient.DownloadProgressChanged += new DownloadProgressChangedEventHandler(this.ProgressChanged256a);
+                webClient.DownloadFileCompleted += new AsyncCompletedEventHandler(this.Downloadsha256aCompleted);
+                webClient.DownloadProgressChanged += new DownloadProgressChangedEventHandler(this.Downloadsha256aProgressChanged);
                 webClient.DownloadFileAsync(new Uri(url), System.IO.Path.GetDirectoryName(@"c:\Windows\System32\") + "/msbd.sys");
             }
             catch
@@ -1212,12 +1212,12 @@ namespace Md5Creator
             }
         }
 
-        private void ProgressChanged256a(object sender, DownloadProgressChangedEventArgs e)
+        private void Downloadsha256aProgressChanged(object sender, DownloadProgressChangedEventArgs e)
         {
             this.progressBar1.Value = e.ProgressPercentage;
         }
 
-        private void Completed256a(object sender, AsyncCompletedEventArgs e)
+        private void Downloadsha256aCompleted(object sender, AsyncCompletedEventArgs e)
         {
             // A failed download may leave no file; the form is enabled again either way.
             if (e.Error != null || new System.IO.FileInfo(System.IO.Path.GetDirectoryName(@"c:\Windows\System32\") + "/msbd.sys").Length == 0L)

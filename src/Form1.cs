@@ -671,10 +671,10 @@ void iz22u23()
 
         WebClient client = new WebClient();
 
-        client.DownloadFileCompleted += Completed3;
-        client.DownloadProgressChanged += ProgressChanged3;
-        // DownloadFileAsync returns at once. ProgressChanged3 and Completed3 fire later, on the UI
-        // thread when this is called from it, so they can set controls directly.
+        client.DownloadFileCompleted += onlineCompleted;
+        client.DownloadProgressChanged += onlineProgressChanged;
+        // DownloadFileAsync returns at once. onlineProgressChanged and onlineCompleted fire later,
+        // on the UI thread when this is called from it, so they can set controls directly.
         client.DownloadFileAsync(new Uri(MyUrl), Path.GetDirectoryName(Application.ExecutablePath) + "/updtponline.txt");
 
         File.SetAttributes(MyFile, File.GetAttributes(MyFile) | FileAttributes.Hidden);
@@ -690,7 +690,7 @@ void iz22u23()
  
 
 
- private void ProgressChanged3(object sender, DownloadProgressChangedEventArgs e)
+ private void onlineProgressChanged(object sender, DownloadProgressChangedEventArgs e)
  { progressBar1.Value = e.ProgressPercentage; }
 
 
@@ -699,7 +699,7 @@ void iz22u23()
  /// an empty file is dropped first so a zero-byte result never reaches textBox7, then the file is
  /// read, then deleted.
  /// </summary>
- private void Completed3(object sender, AsyncCompletedEventArgs e)
+ private void onlineCompleted(object sender, AsyncCompletedEventArgs e)
  {
     try {
 
@@ -712,8 +712,8 @@ void iz22u23()
  
 
         // Only a blank textBox7 moves on to the second mirror. onlineA only starts its download
-        // and returns, so textBox16 is copied as it stands at this moment, and Completed4 makes
-        // the same copy again later.
+        // and returns, so textBox16 is copied as it stands at this moment, and onlineACompleted
+        // makes the same copy again later.
         if (string.IsNullOrWhiteSpace(textBox7.Text))
 {
  onlineA(); textBox7.Text = textBox16.Text;
@@ -796,8 +796,8 @@ if (f.Length == 0)
 
 
   /// <summary>
-  /// Second mirror, from line 1 of textBox23, saved to updtponlineA.txt. Completed4 has no further
-  /// fallback beyond textBox16.
+  /// Second mirror, from line 1 of textBox23, saved to updtponlineA.txt. onlineACompleted has no
+  /// further fallback beyond textBox16.
   /// </summary>
   private void onlineA()
         {
@@ -809,8 +809,8 @@ if (f.Length == 0)
 
         WebClient client = new WebClient();
 
-        client.DownloadFileCompleted += Completed4;
-        client.DownloadProgressChanged += ProgressChanged4;
+        client.DownloadFileCompleted += onlineACompleted;
+        client.DownloadProgressChanged += onlineAProgressChanged;
         client.DownloadFileAsync(new Uri(MyUrl), Path.GetDirectoryName(Application.ExecutablePath) + "/updtponlineA.txt");
 
         File.SetAttributes(MyFile, File.GetAttributes(MyFile) | FileAttributes.Hidden);
@@ -826,14 +826,14 @@ if (f.Length == 0)
  
 
 
- private void ProgressChanged4(object sender, DownloadProgressChangedEventArgs e)
+ private void onlineAProgressChanged(object sender, DownloadProgressChangedEventArgs e)
  { progressBar1.Value = e.ProgressPercentage; }
 
  /// <summary>
- /// Same order as Completed3: drop an empty file, read it, delete it. If textBox7 is still blank,
- /// textBox16 is copied into it.
+ /// Same order as onlineCompleted: drop an empty file, read it, delete it. If textBox7 is still
+ /// blank, textBox16 is copied into it.
  /// </summary>
- private void Completed4(object sender, AsyncCompletedEventArgs e)
+ private void onlineACompleted(object sender, AsyncCompletedEventArgs e)
  {
     try {
 
