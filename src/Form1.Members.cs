@@ -13,9 +13,9 @@ namespace Md5Creator
     public partial class Form1 : Form
     {
         public static Form1 form1;
-        public static string MyTextBoxValue1;
-        public static string MyTextBoxValue2;
-        public static string MyTextBoxValue3;
+        public static string CheckResult;
+        public static string VersionLineCount;
+        public static string AlgorithmName;
         private static string _Val;
 
         Mutex mutex;

@@ -349,9 +349,9 @@ namespace Md5Creator
                 textBox11.Visible = true;
                 lblTitle6.Text = "";
                 lblTitle5.Text = "";
-                MyTextBoxValue1 = "";
-                MyTextBoxValue2 = textBox24.Text;
-                MyTextBoxValue3 = textBox28.Text;
+                CheckResult = "";
+                VersionLineCount = textBox24.Text;
+                AlgorithmName = textBox28.Text;
                 textBox4.Text = "";
                 FileTextBox.Text = "";
                 pictureBox1.Visible = false;
@@ -421,9 +421,9 @@ namespace Md5Creator
                 textBox11.Visible = true;
                 lblTitle6.Text = "";
                 lblTitle5.Text = "";
-                MyTextBoxValue1 = "";
-                MyTextBoxValue2 = textBox24.Text;
-                MyTextBoxValue3 = textBox28.Text;
+                CheckResult = "";
+                VersionLineCount = textBox24.Text;
+                AlgorithmName = textBox28.Text;
                 textBox4.Text = "";
                 FileTextBox.Text = "";
                 pictureBox1.Visible = false;
@@ -630,7 +630,7 @@ namespace Md5Creator
         {
             try
             {
-                txtSHA1HashData.Text = WindowsGenuine_ISOVerifier.Shej.MyTextBoxValue;
+                txtSHA1HashData.Text = WindowsGenuine_ISOVerifier.Shej.TypedHash;
                 Hashonline1();
                 Hash1();
                 HashSHA1();
@@ -800,7 +800,7 @@ namespace Md5Creator
                 HashSHA256();
                 sha1sha256();
 
-                MyTextBoxValue1 = textBox1.Text;
+                CheckResult = textBox1.Text;
                 txtSHA1HashData.Text = "";
                 textBox1.Text = "";
                 lblTitle6.Text = "";

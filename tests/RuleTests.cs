@@ -15,11 +15,11 @@ namespace Tests
         /// <summary>Looks a typed hash up the way the Shej dialog does: Form1.upali and its worker.</summary>
         static string Lookup(Form1 form, string hash)
         {
-            Shej.MyTextBoxValue = hash;
-            Form1.MyTextBoxValue1 = null;
+            Shej.TypedHash = hash;
+            Form1.CheckResult = null;
             form.upali();
-            Ui.WaitFor(() => Form1.MyTextBoxValue1 != null, "the lookup");
-            return Form1.MyTextBoxValue1;
+            Ui.WaitFor(() => Form1.CheckResult != null, "the lookup");
+            return Form1.CheckResult;
         }
 
         [Fact]
