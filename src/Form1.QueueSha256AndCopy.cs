@@ -555,7 +555,7 @@ namespace Md5Creator
             catch { }
         }
 
-        private void RemoveDuplicateToolStripMenuItem_Click(object sender, EventArgs e)
+        private void CopySelectedToolStripMenuItem_Click(object sender, EventArgs e)
         {
             try
             {
@@ -645,7 +645,7 @@ namespace Md5Creator
             {
                 if (listView1.Items.Count == 0)
                 {
-                    removeDuplicateToolStripMenuItem.Enabled = false;
+                    copySelectedToolStripMenuItem.Enabled = false;
                     copyAllToolStripMenuItem.Enabled = false;
                     deleteSelectedToolStripMenuItem.Enabled = false;
                     clearAllToolStripMenuItem.Enabled = false;
@@ -654,7 +654,7 @@ namespace Md5Creator
                 }
                 if (listView1.Items.Count > 0)
                 {
-                    removeDuplicateToolStripMenuItem.Enabled = true;
+                    copySelectedToolStripMenuItem.Enabled = true;
                     copyAllToolStripMenuItem.Enabled = true;
                     deleteSelectedToolStripMenuItem.Enabled = true;
                     clearAllToolStripMenuItem.Enabled = true;

@@ -774,14 +774,14 @@ namespace Md5Creator
                 rgadguardnetToolStripMenuItem.Enabled = false;
                 searchOnGoogleToolStripMenuItem.Enabled = false;
 
-                coppyToolStripMenuItem.Enabled = false;
+                copyToolStripMenuItem.Enabled = false;
 
             }
             if (txtSHA1HashData.Text != "")
             {
                 rgadguardnetToolStripMenuItem.Enabled = true;
                 searchOnGoogleToolStripMenuItem.Enabled = true;
-                coppyToolStripMenuItem.Enabled = true;
+                copyToolStripMenuItem.Enabled = true;
             }
         }
         private void RgadguardnetToolStripMenuItem_Click(object sender, EventArgs e)
@@ -805,7 +805,7 @@ namespace Md5Creator
             }
             catch { }
         }
-        private void CoppyToolStripMenuItem_Click(object sender, EventArgs e)
+        private void CopyToolStripMenuItem_Click(object sender, EventArgs e)
         {
             try
             {

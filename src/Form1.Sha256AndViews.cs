@@ -847,17 +847,17 @@ namespace Md5Creator
         /// </summary>
         private void TxtSHA1HashData_MouseEnter(object sender, EventArgs e)
         {
-            ToolTip TextBox2ToolTip = new ToolTip();
-            TextBox2ToolTip.ToolTipTitle = "Result of verification";
-            TextBox2ToolTip.UseFading = true;
-            TextBox2ToolTip.UseAnimation = true;
-            TextBox2ToolTip.IsBalloon = true;
-            TextBox2ToolTip.ShowAlways = true;
-            TextBox2ToolTip.AutoPopDelay = 10000;
-            TextBox2ToolTip.InitialDelay = 500;
-            TextBox2ToolTip.ReshowDelay = 200;
+            ToolTip toolTip = new ToolTip();
+            toolTip.ToolTipTitle = "Result of verification";
+            toolTip.UseFading = true;
+            toolTip.UseAnimation = true;
+            toolTip.IsBalloon = true;
+            toolTip.ShowAlways = true;
+            toolTip.AutoPopDelay = 10000;
+            toolTip.InitialDelay = 500;
+            toolTip.ReshowDelay = 200;
 
-            TextBox2ToolTip.SetToolTip(this.txtSHA1HashData, txtSHA1HashData.Text);
+            toolTip.SetToolTip(this.txtSHA1HashData, txtSHA1HashData.Text);
         }
 
         /// <summary>

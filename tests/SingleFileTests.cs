@@ -327,7 +327,7 @@ namespace Tests
                 {
                     Choose(form, path);
                     Verify(form, "GenerateHashButton");
-                    form.Press("coppyToolStripMenuItem");
+                    form.Press("copyToolStripMenuItem");
                     Assert.Equal(Hex(SHA1.Create(), path), Clipboard.GetText());
                     form.Press("copyFileNameToolStripMenuItem");
                     Assert.Equal("en_copy.iso", Clipboard.GetText());
