@@ -129,18 +129,16 @@ namespace Md5Creator
 			{
 				if (textBox7.Text != null)
 				{
-					List<string> myvar = textBox7.Lines.ToList();
-					string tpsearch = txtSHA1HashData.Text;
-					string x = "";
-					foreach (string a in myvar)
+					List<string> lines = textBox7.Lines.ToList();
+					string hash = txtSHA1HashData.Text;
+					foreach (string a in lines)
 					{
-						if (a == tpsearch)
+						if (a == hash)
 						{
 							textBox36.Text = "";
 							// IndexOf returns the first occurrence, so with duplicate lines the
 							// title is always taken after the first copy.
-							x = myvar[myvar.IndexOf(a) + 1];
-							textBox36.Text = x;
+							textBox36.Text = lines[lines.IndexOf(a) + 1];
 
 							odsha1zasha256();
 						}
@@ -159,16 +157,14 @@ namespace Md5Creator
 			{
 				if (textBox16.Text != null)
 				{
-					List<string> myvar2 = textBox16.Lines.ToList();
-					string tpsearch2 = txtSHA1HashData.Text;
-					string x2 = "";
-					foreach (string a in myvar2)
+					List<string> lines = textBox16.Lines.ToList();
+					string hash = txtSHA1HashData.Text;
+					foreach (string a in lines)
 					{
-						if (a == tpsearch2)
+						if (a == hash)
 						{
 							textBox36.Text = "";
-							x2 = myvar2[myvar2.IndexOf(a) + 1];
-							textBox36.Text = x2;
+							textBox36.Text = lines[lines.IndexOf(a) + 1];
 							odsha256zasha1();
 						}
 					}
@@ -186,20 +182,18 @@ namespace Md5Creator
 			{
 				if (textBox16.Text != null)
 				{
-					List<string> myvar2 = textBox16.Lines.ToList();
-					string tpsearch2 = textBox36.Text;
-					string x2 = "";
-					foreach (string a in myvar2)
+					List<string> lines = textBox16.Lines.ToList();
+					string title = textBox36.Text;
+					foreach (string a in lines)
 					{
 						// Looks up the title line and takes the hash one line above it. Titles
 						// ending in Retail.img, in the three spellings listed, are skipped. A
 						// title on the first line throws on the -1 index, and the catch handles
 						// it.
-						if ((a == tpsearch2) && !a.EndsWith("Retail.img") && !a.EndsWith("RETAIL.IMG") && !a.EndsWith("Retail.Img"))
+						if ((a == title) && !a.EndsWith("Retail.img") && !a.EndsWith("RETAIL.IMG") && !a.EndsWith("Retail.Img"))
 						{
 							textBox37.Text = "";
-							x2 = myvar2[myvar2.IndexOf(a) - 1];
-							textBox37.Text = x2;
+							textBox37.Text = lines[lines.IndexOf(a) - 1];
 						}
 					}
 				}
@@ -215,16 +209,14 @@ namespace Md5Creator
 			{
 				if (textBox7.Text != null)
 				{
-					List<string> myvar = textBox7.Lines.ToList();
-					string tpsearch = textBox36.Text;
-					string x = "";
-					foreach (string a in myvar)
+					List<string> lines = textBox7.Lines.ToList();
+					string title = textBox36.Text;
+					foreach (string a in lines)
 					{
-						if ((a == tpsearch) && !a.EndsWith("Retail.img") && !a.EndsWith("RETAIL.IMG") && !a.EndsWith("Retail.Img"))
+						if ((a == title) && !a.EndsWith("Retail.img") && !a.EndsWith("RETAIL.IMG") && !a.EndsWith("Retail.Img"))
 						{
 							textBox37.Text = "";
-							x = myvar[myvar.IndexOf(a) - 1];
-							textBox37.Text = x;
+							textBox37.Text = lines[lines.IndexOf(a) - 1];
 						}
 					}
 				}
@@ -305,16 +297,14 @@ namespace Md5Creator
 			{
 				if (textBox20.Text != null)
 				{
-					List<string> myvar = textBox20.Lines.ToList();
-					string tpsearch = txtSHA1HashData.Text;
-					string x = "";
-					foreach (string a in myvar)
+					List<string> lines = textBox20.Lines.ToList();
+					string hash = txtSHA1HashData.Text;
+					foreach (string a in lines)
 					{
-						if (a == tpsearch)
+						if (a == hash)
 						{
 							textBox36.Text = "";
-							x = myvar[myvar.IndexOf(a) + 2];
-							textBox36.Text = x;
+							textBox36.Text = lines[lines.IndexOf(a) + 2];
 						}
 					}
 				}
@@ -331,16 +321,14 @@ namespace Md5Creator
 			{
 				if (textBox20.Text != null)
 				{
-					List<string> myvar2 = textBox20.Lines.ToList();
-					string tpsearch2 = textBox36.Text;
-					string x2 = "";
-					foreach (string a in myvar2)
+					List<string> lines = textBox20.Lines.ToList();
+					string title = textBox36.Text;
+					foreach (string a in lines)
 					{
-						if ((a == tpsearch2) && !a.EndsWith("Retail.img") && !a.EndsWith("RETAIL.IMG") && !a.EndsWith("Retail.Img"))
+						if ((a == title) && !a.EndsWith("Retail.img") && !a.EndsWith("RETAIL.IMG") && !a.EndsWith("Retail.Img"))
 						{
 							textBox37.Text = "";
-							x2 = myvar2[myvar2.IndexOf(a) - 1];
-							textBox37.Text = x2;
+							textBox37.Text = lines[lines.IndexOf(a) - 1];
 						}
 					}
 				}
@@ -357,16 +345,14 @@ namespace Md5Creator
 			{
 				if (textBox20.Text != null)
 				{
-					List<string> myvar = textBox20.Lines.ToList();
-					string tpsearch = txtSHA1HashData.Text;
-					string x = "";
-					foreach (string a in myvar)
+					List<string> lines = textBox20.Lines.ToList();
+					string hash = txtSHA1HashData.Text;
+					foreach (string a in lines)
 					{
-						if (a == tpsearch)
+						if (a == hash)
 						{
 							textBox36.Text = "";
-							x = myvar[myvar.IndexOf(a) + 1];
-							textBox36.Text = x;
+							textBox36.Text = lines[lines.IndexOf(a) + 1];
 						}
 					}
 				}
@@ -383,18 +369,16 @@ namespace Md5Creator
 			{
 				if (textBox20.Text != null)
 				{
-					List<string> myvar2 = textBox20.Lines.ToList();
-					string tpsearch2 = textBox36.Text;
-					string x2 = "";
-					foreach (string a in myvar2)
+					List<string> lines = textBox20.Lines.ToList();
+					string title = textBox36.Text;
+					foreach (string a in lines)
 					{
-						if ((a == tpsearch2) && !a.EndsWith("Retail.img") && !a.EndsWith("RETAIL.IMG") && !a.EndsWith("Retail.Img"))
+						if ((a == title) && !a.EndsWith("Retail.img") && !a.EndsWith("RETAIL.IMG") && !a.EndsWith("Retail.Img"))
 						{
 							textBox37.Text = "";
 							// Two lines above the title is the SHA-1 line, matching the +2 offset
 							// used in HashonlinezaSha1.
-							x2 = myvar2[myvar2.IndexOf(a) - 2];
-							textBox37.Text = x2;
+							textBox37.Text = lines[lines.IndexOf(a) - 2];
 						}
 					}
 				}
@@ -414,12 +398,12 @@ namespace Md5Creator
 			{
 				if (textBox20.Text != null)
 				{
-					List<string> myvar = textBox20.Lines.ToList();
-					string tpsearch = txtSHA1HashData.Text;
+					List<string> lines = textBox20.Lines.ToList();
+					string hash = txtSHA1HashData.Text;
 
-					foreach (string a in myvar)
+					foreach (string a in lines)
 					{
-						if (a == tpsearch)
+						if (a == hash)
 						{
 							if (a.Length == 40)
 							{
@@ -447,30 +431,27 @@ namespace Md5Creator
 			{
 				if (textBox20.Text != null)
 				{
-					List<string> myvar = textBox20.Lines.ToList();
-					string tpsearch = txtSHA1HashData.Text;
-					string x = "";
-					foreach (string a in myvar)
+					List<string> lines = textBox20.Lines.ToList();
+					string hash = txtSHA1HashData.Text;
+					foreach (string a in lines)
 					{
-						if (a == tpsearch)
+						if (a == hash)
 						{
 							if (a.Length == 40)
 							{
-								x = myvar[myvar.IndexOf(a) + 2];
 								//ispis SHA1/SHA256
-								textBox1.AppendText(x + System.Environment.NewLine);
+								textBox1.AppendText(lines[lines.IndexOf(a) + 2] + System.Environment.NewLine);
 								// For a SHA-1 match the SHA-256 is the next line (+1); for a
 								// SHA-256 match the SHA-1 is the line before it (-1).
-								textBox1.AppendText("SHA256: " + myvar[myvar.IndexOf(a) + 1]);
+								textBox1.AppendText("SHA256: " + lines[lines.IndexOf(a) + 1]);
 								//ispis samo naslova u lblTitle6.Text
 								lblTitle6.Text = textBox1.Lines[0].Substring(0, 14);
 							};
 							if (a.Length == 64)
 							{
 								//ispis SHA256/SHA1
-								x = myvar[myvar.IndexOf(a) + 1];
-								textBox1.AppendText(x + System.Environment.NewLine);
-								textBox1.AppendText("SHA1: " + myvar[myvar.IndexOf(a) - 1]);
+								textBox1.AppendText(lines[lines.IndexOf(a) + 1] + System.Environment.NewLine);
+								textBox1.AppendText("SHA1: " + lines[lines.IndexOf(a) - 1]);
 								//ispis samo naslova u lblTitle6.Text
 								lblTitle6.Text = textBox1.Lines[0].Substring(0, 14);
 							};
