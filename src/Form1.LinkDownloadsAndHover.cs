@@ -18,7 +18,7 @@ namespace Md5Creator {
         /// </summary>
         private void DownloadA1() {
             try {
-                string a1 = textBox23.Lines[8];
+                string url = textBox23.Lines[8];
                 disable();
                 button10.Visible = true;
                 button8.Visible = false;
@@ -42,7 +42,7 @@ namespace Md5Creator {
                 // DownloadFileAsync returns at once. Everything after this point happens in
                 // DownloadA1ProgressChanged and DownloadA1Completed, which run on the UI thread
                 // because the download was started from it.
-                webClient2.DownloadFileAsync(new Uri(a1), Path.GetDirectoryName(Application.ExecutablePath) + "/Windows and Office Genuine ISO Verifier.rar");
+                webClient2.DownloadFileAsync(new Uri(url), Path.GetDirectoryName(Application.ExecutablePath) + "/Windows and Office Genuine ISO Verifier.rar");
             } catch {
                 MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
                 xDialog.MsgBox.Show("Download is not possible!\r\nCheck your connection.", this.Text, xDialog.MsgBox.Buttons.OK, xDialog.MsgBox.Icon.Info);
@@ -148,7 +148,7 @@ namespace Md5Creator {
         /// </summary>
         private void DownloadA2() {
             try {
-                string a1 = textBox23.Lines[9];
+                string url = textBox23.Lines[9];
                 disable();
                 button11.Visible = true;
                 button8.Visible = false;
@@ -167,7 +167,7 @@ namespace Md5Creator {
                 webClient3.DownloadProgressChanged -= new DownloadProgressChangedEventHandler(DownloadA2ProgressChanged);
                 webClient3.DownloadFileCompleted += new System.ComponentModel.AsyncCompletedEventHandler(DownloadA2Completed);
                 webClient3.DownloadProgressChanged += new DownloadProgressChangedEventHandler(DownloadA2ProgressChanged);
-                webClient3.DownloadFileAsync(new Uri(a1), Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + "/Windows and Office Genuine ISO Verifier.rar");
+                webClient3.DownloadFileAsync(new Uri(url), Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + "/Windows and Office Genuine ISO Verifier.rar");
             } catch {
                 MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
                 xDialog.MsgBox.Show("Download is not possible!\r\nCheck your connection.", this.Text, xDialog.MsgBox.Buttons.OK, xDialog.MsgBox.Icon.Info);
@@ -294,18 +294,18 @@ namespace Md5Creator {
         /// </summary>
         private void homepage() {
             try {
-                string a1 = textBox23.Lines[10];
-                string b = Path.GetDirectoryName(Application.ExecutablePath) + "/homepage.txt";
-                WebClient WebClient = new WebClient();
-                WebClient.DownloadFileCompleted  += new System.ComponentModel.AsyncCompletedEventHandler(homepageCompleted);
-                WebClient.DownloadProgressChanged += new DownloadProgressChangedEventHandler(homepageProgressChanged);
+                string url = textBox23.Lines[10];
+                string file = Path.GetDirectoryName(Application.ExecutablePath) + "/homepage.txt";
+                WebClient client = new WebClient();
+                client.DownloadFileCompleted  += new System.ComponentModel.AsyncCompletedEventHandler(homepageCompleted);
+                client.DownloadProgressChanged += new DownloadProgressChangedEventHandler(homepageProgressChanged);
                 // The synchronous download raises no completion event, so homepageCompleted is
                 // called once the file is there. A failed download throws to the catch and leaves
                 // no file.
-                WebClient.DownloadFile(new Uri(a1), Path.GetDirectoryName(Application.ExecutablePath) + "/homepage.txt");
-                File.SetAttributes(b, File.GetAttributes(b) | FileAttributes.Hidden);
-                File.SetAttributes(b, File.GetAttributes(b) | FileAttributes.System);
-                homepageCompleted(WebClient, new AsyncCompletedEventArgs(null, false, null));
+                client.DownloadFile(new Uri(url), Path.GetDirectoryName(Application.ExecutablePath) + "/homepage.txt");
+                File.SetAttributes(file, File.GetAttributes(file) | FileAttributes.Hidden);
+                File.SetAttributes(file, File.GetAttributes(file) | FileAttributes.System);
+                homepageCompleted(client, new AsyncCompletedEventArgs(null, false, null));
             } catch {
             }
         }
@@ -369,15 +369,15 @@ namespace Md5Creator {
         /// </summary>
         private void homepage1() {
             try {
-                string a1 = textBox23.Lines[11];
-                string b1 = Path.GetDirectoryName(Application.ExecutablePath) + "/homepage1.txt";
-                WebClient WebClient = new WebClient();
-                WebClient.DownloadFileCompleted  += new System.ComponentModel.AsyncCompletedEventHandler(homepage1Completed);
-                WebClient.DownloadProgressChanged += new DownloadProgressChangedEventHandler(homepage1ProgressChanged);
-                WebClient.DownloadFile(new Uri(a1), Path.GetDirectoryName(Application.ExecutablePath) + "/homepage1.txt");
-                File.SetAttributes(b1, File.GetAttributes(b1) | FileAttributes.Hidden);
-                File.SetAttributes(b1, File.GetAttributes(b1) | FileAttributes.System);
-                homepage1Completed(WebClient, new AsyncCompletedEventArgs(null, false, null));
+                string url = textBox23.Lines[11];
+                string file = Path.GetDirectoryName(Application.ExecutablePath) + "/homepage1.txt";
+                WebClient client = new WebClient();
+                client.DownloadFileCompleted  += new System.ComponentModel.AsyncCompletedEventHandler(homepage1Completed);
+                client.DownloadProgressChanged += new DownloadProgressChangedEventHandler(homepage1ProgressChanged);
+                client.DownloadFile(new Uri(url), Path.GetDirectoryName(Application.ExecutablePath) + "/homepage1.txt");
+                File.SetAttributes(file, File.GetAttributes(file) | FileAttributes.Hidden);
+                File.SetAttributes(file, File.GetAttributes(file) | FileAttributes.System);
+                homepage1Completed(client, new AsyncCompletedEventArgs(null, false, null));
             } catch {
             }
         }
