@@ -270,10 +270,9 @@ namespace Md5Creator
                         string iPath = Path.GetDirectoryName(Application.ExecutablePath) + "/" + "files.txt";
                         ListViewItem li = this.listView2.SelectedItems[0];
                         textBox27.AppendText("File:" + Environment.NewLine + "Hashes: SHA1: " + li.SubItems[0].Text + Environment.NewLine + "Result of verification: " + li.SubItems[1].Text + Environment.NewLine + "Path: " + li.SubItems[2].Text + Environment.NewLine + "Name of input file: " + li.SubItems[4].Text + Environment.NewLine + "Size: " + li.SubItems[3].Text);
-                        string buferb99 = this.textBox27.Text;
                         using (StreamWriter outputFile = new StreamWriter(@iPath))
                         {
-                            outputFile.WriteLine(buferb99);
+                            outputFile.WriteLine(this.textBox27.Text);
                             File.SetAttributes(iPath, File.GetAttributes(iPath) | FileAttributes.Hidden); // file is hidden
                             File.SetAttributes(iPath, File.GetAttributes(iPath) | FileAttributes.System); // file is system file
                         }
@@ -292,10 +291,9 @@ namespace Md5Creator
                         string iPath = Path.GetDirectoryName(Application.ExecutablePath) + "/" + "files.txt";
                         ListViewItem li = this.listView2.SelectedItems[0];
                         textBox27.AppendText("File:" + Environment.NewLine + "Hashes: SHA256: " + li.SubItems[0].Text + Environment.NewLine + "Result of verification: " + li.SubItems[1].Text + Environment.NewLine + "Path: " + li.SubItems[2].Text + Environment.NewLine + "Name of input file: " + li.SubItems[4].Text + Environment.NewLine + "Size: " + li.SubItems[3].Text);
-                        string buferb99 = this.textBox27.Text;
                         using (StreamWriter outputFile = new StreamWriter(@iPath))
                         {
-                            outputFile.WriteLine(buferb99);
+                            outputFile.WriteLine(this.textBox27.Text);
                             File.SetAttributes(iPath, File.GetAttributes(iPath) | FileAttributes.Hidden); // file is hidden
                             File.SetAttributes(iPath, File.GetAttributes(iPath) | FileAttributes.System); // file is system file
                         }
@@ -324,10 +322,9 @@ namespace Md5Creator
                         string iPath = Path.GetDirectoryName(Application.ExecutablePath) + "/" + "files.txt";
                         ListViewItem li = this.listView2.SelectedItems[0];
                         textBox27.AppendText("File:" + Environment.NewLine + "Hashes: SHA1: " + li.SubItems[0].Text + Environment.NewLine + "Result of verification: " + li.SubItems[1].Text + Environment.NewLine + "Path: " + li.SubItems[2].Text + Environment.NewLine + "Name: " + li.SubItems[4].Text + Environment.NewLine + "Size: " + li.SubItems[3].Text);
-                        string buferb99 = this.textBox27.Text;
                         using (StreamWriter outputFile = new StreamWriter(@iPath))
                         {
-                            outputFile.WriteLine(buferb99);
+                            outputFile.WriteLine(this.textBox27.Text);
                             File.SetAttributes(iPath, File.GetAttributes(iPath) | FileAttributes.Hidden); // file is hidden
                             File.SetAttributes(iPath, File.GetAttributes(iPath) | FileAttributes.System); // file is system file
                         }
@@ -344,10 +341,9 @@ namespace Md5Creator
                         string iPath = Path.GetDirectoryName(Application.ExecutablePath) + "/" + "files.txt";
                         ListViewItem li = this.listView2.SelectedItems[0];
                         textBox27.AppendText("File:" + Environment.NewLine + "Hashes: SHA256: " + li.SubItems[0].Text + Environment.NewLine + "Result of verification: " + li.SubItems[1].Text + Environment.NewLine + "Path: " + li.SubItems[2].Text + Environment.NewLine + "Name: " + li.SubItems[4].Text + Environment.NewLine + "Size: " + li.SubItems[3].Text);
-                        string buferb99 = this.textBox27.Text;
                         using (StreamWriter outputFile = new StreamWriter(@iPath))
                         {
-                            outputFile.WriteLine(buferb99);
+                            outputFile.WriteLine(this.textBox27.Text);
                             File.SetAttributes(iPath, File.GetAttributes(iPath) | FileAttributes.Hidden); // file is hidden
                             File.SetAttributes(iPath, File.GetAttributes(iPath) | FileAttributes.System); // file is system file
                         }
@@ -399,10 +395,9 @@ namespace Md5Creator
                     string iPath = Path.GetDirectoryName(Application.ExecutablePath) + "/" + "files.txt";
                     ListViewItem li = this.listView1.SelectedItems[0];
                     textBox27.AppendText("File:" + Environment.NewLine + "Path: " + li.SubItems[0].Text + Environment.NewLine + "Name: " + li.SubItems[1].Text + Environment.NewLine + "Size: " + li.SubItems[2].Text + Environment.NewLine + "Extension: " + li.SubItems[3].Text + Environment.NewLine + "Created: " + li.SubItems[5].Text);
-                    string buferb99 = this.textBox27.Text;
                     using (StreamWriter outputFile = new StreamWriter(@iPath))
                     {
-                        outputFile.WriteLine(buferb99);
+                        outputFile.WriteLine(this.textBox27.Text);
                         File.SetAttributes(iPath, File.GetAttributes(iPath) | FileAttributes.Hidden); // file is hidden
                         File.SetAttributes(iPath, File.GetAttributes(iPath) | FileAttributes.System); // file is system file
                     }
@@ -465,10 +460,9 @@ namespace Md5Creator
                     string iPath = Path.GetDirectoryName(Application.ExecutablePath) + "/" + "files.txt";
                     ListViewItem li = this.listView1.SelectedItems[0];
                     textBox27.AppendText("File:" + Environment.NewLine + "Path: " + li.SubItems[0].Text + Environment.NewLine + "Name: " + li.SubItems[1].Text + Environment.NewLine + "Size: " + li.SubItems[2].Text + Environment.NewLine + "Extension: " + li.SubItems[3].Text + Environment.NewLine + "Created: " + li.SubItems[5].Text);
-                    string buferb99 = this.textBox27.Text;
                     using (StreamWriter outputFile = new StreamWriter(@iPath))
                     {
-                        outputFile.WriteLine(buferb99);
+                        outputFile.WriteLine(this.textBox27.Text);
                         File.SetAttributes(iPath, File.GetAttributes(iPath) | FileAttributes.Hidden); // file is hidden
                         File.SetAttributes(iPath, File.GetAttributes(iPath) | FileAttributes.System); // file is system file
                     }
@@ -560,9 +554,9 @@ namespace Md5Creator
                     // name, size, extension, size in GB, creation time. Column 5 of the result list
                     // holds the extension; the last two are read from the file again.
                     string[] row = new string[] { li.SubItems[2].Text, li.SubItems[4].Text, li.SubItems[3].Text, li.SubItems[5].Text, (new FileInfo(FileTextBox.Text).Length / 1073741824.0).ToString("F2"), File.GetCreationTime(FileTextBox.Text).ToString() };
-                    var urlitem = new ListViewItem(row);
-                    listView1.Items.Add(urlitem);
-                    urlitem.BackColor = Color.FromArgb(180, 220, 240);
+                    var item = new ListViewItem(row);
+                    listView1.Items.Add(item);
+                    item.BackColor = Color.FromArgb(180, 220, 240);
                     label41.Text = "( " + listView1.Items.Count.ToString() + " ) remaining items";
                     groupBox3.Text = " Input Files  ( " + listView1.Items.Count.ToString() + " ) ";
                     textBox35.Text = listView1.Items.Count.ToString();
@@ -571,28 +565,28 @@ namespace Md5Creator
                     if (li.SubItems[5].Text == ".iso" || li.SubItems[5].Text == ".ISO" || li.SubItems[5].Text == ".Iso")
                     {
                         listView1.SmallImageList = imageList1;
-                        urlitem.ImageIndex = 0;
+                        item.ImageIndex = 0;
                     }
                     if (li.SubItems[5].Text == ".img" || li.SubItems[5].Text == ".IMG" || li.SubItems[5].Text == ".Img")
                     {
                         listView1.SmallImageList = imageList1;
-                        urlitem.ImageIndex = 1;
+                        item.ImageIndex = 1;
                     }
                     if (li.SubItems[5].Text == ".esd" || li.SubItems[5].Text == ".ESD" || li.SubItems[5].Text == ".Esd")
                     {
                         listView1.SmallImageList = imageList1;
-                        urlitem.ImageIndex = 2;
+                        item.ImageIndex = 2;
                     }
                     if (li.SubItems[5].Text == ".exe" || li.SubItems[5].Text == ".EXE" || li.SubItems[5].Text == ".Exe")
                     {
                         listView1.SmallImageList = imageList1;
-                        urlitem.ImageIndex = 3;
+                        item.ImageIndex = 3;
                     }
                     if (li.SubItems[5].Text != ".iso" && li.SubItems[5].Text != ".ISO" && li.SubItems[5].Text != ".Iso" && li.SubItems[5].Text != ".img" && li.SubItems[5].Text != ".IMG" && li.SubItems[5].Text != ".Img" && li.SubItems[5].Text != ".esd"
                         && li.SubItems[5].Text != ".ESD" && li.SubItems[5].Text != ".Esd" && li.SubItems[5].Text != ".EXE" && li.SubItems[5].Text != ".Exe" && li.SubItems[5].Text != ".exe")
                     {
                         listView1.SmallImageList = imageList1;
-                        urlitem.ImageIndex = 4;
+                        item.ImageIndex = 4;
                     }
 
                     // timer12 keeps the size labels current while sha256 runs.
@@ -808,8 +802,7 @@ namespace Md5Creator
                 }
                 if (FileTextBox.Text != "")
                 {
-                    string tren = FileTextBox.Text;
-                    Process.Start(Path.GetDirectoryName(tren));
+                    Process.Start(Path.GetDirectoryName(FileTextBox.Text));
                 }
             }
             catch

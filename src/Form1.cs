@@ -346,26 +346,26 @@ void iz22u23()
         {
            // Splits on each '\r' and each '\n' separately and drops empty pieces, so CRLF pairs
            // and blank lines both go away. Lines of only spaces are kept.
-           string[] puret1A = textBox21.Text.Split("\r\n".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
+           string[] lines = textBox21.Text.Split("\r\n".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
             textBox21.Invalidate();
-            textBox21.Lines = puret1A;
+            textBox21.Lines = lines;
             textBox21.Update();
         }
 
 
         private void removeblank22()
         {
-           string[] puret22 = textBox22.Text.Split("\r\n".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
+           string[] lines = textBox22.Text.Split("\r\n".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
             textBox22.Invalidate();
-            textBox22.Lines = puret22;
+            textBox22.Lines = lines;
             textBox22.Update();
         }
 
         private void removeblank23()
         {
-           string[] puret23 = textBox23.Text.Split("\r\n".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
+           string[] lines = textBox23.Text.Split("\r\n".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
             textBox23.Invalidate();
-            textBox23.Lines = puret23;
+            textBox23.Lines = lines;
             textBox23.Update();
         }
 
