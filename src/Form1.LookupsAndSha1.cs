@@ -800,10 +800,7 @@ namespace Md5Creator
 			{
 			}
 		}
-	}
 
-    public partial class Form1 : Form
-    {
         private void GenerateHashButton_Click(object sender, EventArgs e)
         {
 			try
