@@ -86,8 +86,9 @@ namespace Md5Creator
                         , MessageBoxIcon.Stop);
                     // Application.Exit only posts the shutdown, so the method does not stop here;
                     // the mutexExists test below keeps the rest of the setup from running in the
-                    // second copy. The second copy lets go of the mutex; without it, Form1_Load and
-                    // Form1_FormClosing stop early and leave the first copy's files alone.
+                    // second copy. The second copy lets go of the mutex; without it, Form1_Load,
+                    // Form1_FormClosing and Form1_FormClosed stop early and leave the first copy's
+                    // files alone.
                     mutex.Dispose();
                     mutex = null;
                     Application.Exit();

@@ -595,6 +595,10 @@ namespace Md5Creator
         {
             try
             {
+                // Application.Exit raises FormClosed in a second copy too; it leaves the first
+                // copy's files alone, as Form1_FormClosing does.
+                if (mutex == null)
+                    return;
                 deletesve();
             }
             catch
