@@ -21,6 +21,9 @@ namespace Md5Creator
         Mutex mutex;
         Stopwatch stopWatch = new Stopwatch();
         string temp;
+        // The hover tips of the path box and the hash box, kept so each entry replaces the last.
+        ToolTip textBox29ToolTip;
+        ToolTip txtSHA1HashDataToolTip;
 
         WebClient webClient = new WebClient();
         WebClient webClient1 = new WebClient();

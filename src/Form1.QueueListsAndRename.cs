@@ -476,7 +476,8 @@ namespace Md5Creator
         }
         private void TextBox29_MouseEnter(object sender, EventArgs e)
         {
-            ToolTip tp = new ToolTip();
+            textBox29ToolTip?.Dispose();
+            ToolTip tp = textBox29ToolTip = new ToolTip();
             tp.ToolTipTitle = "Full path";
             tp.UseFading = true;
             tp.UseAnimation = true;
@@ -485,7 +486,8 @@ namespace Md5Creator
             tp.InitialDelay = 1000;
             tp.ReshowDelay = 300;
             // Replace removes every run of eight spaces, not only the leading padding. A new
-            // ToolTip is created on each mouse entry.
+            // ToolTip is created on each mouse entry, and the one from the entry before is
+            // disposed.
             tp.SetToolTip(this.textBox29, textBox29.Text.Replace("        ", ""));
         }
         private void deleteselected()

@@ -847,7 +847,9 @@ namespace Md5Creator
         /// </summary>
         private void TxtSHA1HashData_MouseEnter(object sender, EventArgs e)
         {
-            ToolTip toolTip = new ToolTip();
+            // The tip from the entry before is disposed, so only one stays on the box.
+            txtSHA1HashDataToolTip?.Dispose();
+            ToolTip toolTip = txtSHA1HashDataToolTip = new ToolTip();
             toolTip.ToolTipTitle = "Result of verification";
             toolTip.UseFading = true;
             toolTip.UseAnimation = true;
