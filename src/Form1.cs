@@ -225,9 +225,9 @@ File.Delete(MyFile1);
             
             
             string visible = textBox5.Text;
-            // Counts only non-empty lines. With three lines, lines 1 and 2 are shown in label34
-            // and label35. With one line those labels are hidden. Other counts leave the labels as
-            // they were.
+            // Counts only non-empty lines. With three lines, the second and third non-empty lines
+            // are shown in label34 and label35. With one line those labels are hidden. Other
+            // counts leave the labels as they were.
             string[] lines = visible.Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
             textBox24.Text = lines.Length.ToString();
 
@@ -240,7 +240,8 @@ File.Delete(MyFile1);
             if (textBox24.Text == "3")
             {
             radioButton1.Visible = true; radioButton2.Visible = true; label34.Visible = true; label35.Visible = true;
-            label34.Text = textBox5.Lines[1]; label35.Text = textBox5.Lines[2];
+            string[] shown = Array.FindAll(textBox5.Lines, line => line != "");
+            label34.Text = shown[1]; label35.Text = shown[2];
             }
 
 
