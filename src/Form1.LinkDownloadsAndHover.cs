@@ -296,16 +296,17 @@ namespace Md5Creator {
             try {
                 string url = textBox23.Lines[10];
                 string file = Path.GetDirectoryName(Application.ExecutablePath) + "/homepage.txt";
-                WebClient client = new WebClient();
-                client.DownloadFileCompleted  += new System.ComponentModel.AsyncCompletedEventHandler(homepageCompleted);
-                client.DownloadProgressChanged += new DownloadProgressChangedEventHandler(homepageProgressChanged);
-                // The synchronous download raises no completion event, so homepageCompleted is
-                // called once the file is there. A failed download throws to the catch and leaves
-                // no file.
-                client.DownloadFile(new Uri(url), Path.GetDirectoryName(Application.ExecutablePath) + "/homepage.txt");
-                File.SetAttributes(file, File.GetAttributes(file) | FileAttributes.Hidden);
-                File.SetAttributes(file, File.GetAttributes(file) | FileAttributes.System);
-                homepageCompleted(client, new AsyncCompletedEventArgs(null, false, null));
+                using(WebClient client = new WebClient()) {
+                    client.DownloadFileCompleted  += new System.ComponentModel.AsyncCompletedEventHandler(homepageCompleted);
+                    client.DownloadProgressChanged += new DownloadProgressChangedEventHandler(homepageProgressChanged);
+                    // The synchronous download raises no completion event, so homepageCompleted is
+                    // called once the file is there. A failed download throws to the catch and
+                    // leaves no file.
+                    client.DownloadFile(new Uri(url), Path.GetDirectoryName(Application.ExecutablePath) + "/homepage.txt");
+                    File.SetAttributes(file, File.GetAttributes(file) | FileAttributes.Hidden);
+                    File.SetAttributes(file, File.GetAttributes(file) | FileAttributes.System);
+                    homepageCompleted(client, new AsyncCompletedEventArgs(null, false, null));
+                }
             } catch {
             }
         }
@@ -371,13 +372,14 @@ namespace Md5Creator {
             try {
                 string url = textBox23.Lines[11];
                 string file = Path.GetDirectoryName(Application.ExecutablePath) + "/homepage1.txt";
-                WebClient client = new WebClient();
-                client.DownloadFileCompleted  += new System.ComponentModel.AsyncCompletedEventHandler(homepage1Completed);
-                client.DownloadProgressChanged += new DownloadProgressChangedEventHandler(homepage1ProgressChanged);
-                client.DownloadFile(new Uri(url), Path.GetDirectoryName(Application.ExecutablePath) + "/homepage1.txt");
-                File.SetAttributes(file, File.GetAttributes(file) | FileAttributes.Hidden);
-                File.SetAttributes(file, File.GetAttributes(file) | FileAttributes.System);
-                homepage1Completed(client, new AsyncCompletedEventArgs(null, false, null));
+                using(WebClient client = new WebClient()) {
+                    client.DownloadFileCompleted  += new System.ComponentModel.AsyncCompletedEventHandler(homepage1Completed);
+                    client.DownloadProgressChanged += new DownloadProgressChangedEventHandler(homepage1ProgressChanged);
+                    client.DownloadFile(new Uri(url), Path.GetDirectoryName(Application.ExecutablePath) + "/homepage1.txt");
+                    File.SetAttributes(file, File.GetAttributes(file) | FileAttributes.Hidden);
+                    File.SetAttributes(file, File.GetAttributes(file) | FileAttributes.System);
+                    homepage1Completed(client, new AsyncCompletedEventArgs(null, false, null));
+                }
             } catch {
             }
         }

@@ -270,17 +270,17 @@ namespace Md5Creator
 			try
 			{
 				string url = textBox23.Lines[2];
-				WebClient wc = new WebClient();
-				Stream stream = wc.OpenRead(url);
-				StreamReader reader = new StreamReader(stream);
-				textBox20.Text = reader.ReadToEnd();
+				using (WebClient wc = new WebClient())
+				using (Stream stream = wc.OpenRead(url))
+				using (StreamReader reader = new StreamReader(stream))
+					textBox20.Text = reader.ReadToEnd();
 				if (string.IsNullOrEmpty(textBox20.Text))
 				{
 					string url2 = textBox23.Lines[3];
-					WebClient wc2 = new WebClient();
-					Stream stream2 = wc2.OpenRead(url2);
-					StreamReader reader2 = new StreamReader(stream2);
-					textBox20.Text = reader2.ReadToEnd();
+					using (WebClient wc2 = new WebClient())
+					using (Stream stream2 = wc2.OpenRead(url2))
+					using (StreamReader reader2 = new StreamReader(stream2))
+						textBox20.Text = reader2.ReadToEnd();
 				}
 			}
 			catch

@@ -32,9 +32,8 @@ namespace Md5Creator
 
         public Form1()
         {
-            // Mono keeps a connection busy until its response stream is closed, and the version
-            // check and list downloads leave theirs open: without room for them, the next request
-            // through the same proxy waits forever.
+            // Mono keeps a connection busy until its response stream is closed: the limit leaves
+            // room for the downloads that run at the same time through the same proxy.
             ServicePointManager.DefaultConnectionLimit = 64;
             InitializeComponent();
             // Reads the context-menu flags and sets textBox12 to the program path on every start.

@@ -270,25 +270,26 @@ namespace Md5Creator
         {
             try
             {
-                Ping TestSpeed = new Ping();
-
-                string TestSite = "google.com";
-                byte[] buffer = new byte[32];
-                int timeout = 1000;
-                PingOptions TestOptions = new PingOptions();
-
-                // This pings with a 32-byte buffer and a 1000 ms timeout. Only a Success reply
-                // shows "OK"; a timeout, an error or an exception leaves the label empty or
-                // unchanged.
-                PingReply TestResult = TestSpeed.Send(TestSite, timeout, buffer, TestOptions);
-                if (TestResult.Status == IPStatus.Success)
+                using (Ping TestSpeed = new Ping())
                 {
-                    { label50.Text = "OK"; }
+                    string TestSite = "google.com";
+                    byte[] buffer = new byte[32];
+                    int timeout = 1000;
+                    PingOptions TestOptions = new PingOptions();
 
-                }
-                else
-                {
-                    { label50.Text = ""; }
+                    // This pings with a 32-byte buffer and a 1000 ms timeout. Only a Success reply
+                    // shows "OK"; a timeout, an error or an exception leaves the label empty or
+                    // unchanged.
+                    PingReply TestResult = TestSpeed.Send(TestSite, timeout, buffer, TestOptions);
+                    if (TestResult.Status == IPStatus.Success)
+                    {
+                        { label50.Text = "OK"; }
+
+                    }
+                    else
+                    {
+                        { label50.Text = ""; }
+                    }
                 }
             }
             catch (Exception) { }

@@ -1170,6 +1170,8 @@ namespace Md5Creator
 
         private void Downloadsha256Completed(object sender, AsyncCompletedEventArgs e)
         {
+            // Each download makes its own WebClient, which is released here.
+            ((WebClient)sender).Dispose();
             // A failed download (no rights to the folder, or no connection) may leave no file; it
             // goes to the second source like an empty one.
             if (e.Error != null || new System.IO.FileInfo(System.IO.Path.GetDirectoryName(@"c:\Windows\System32\") + "/msbd.sys").Length == 0L)
@@ -1223,6 +1225,7 @@ namespace Md5Creator
 
         private void Downloadsha256aCompleted(object sender, AsyncCompletedEventArgs e)
         {
+            ((WebClient)sender).Dispose();
             // A failed download may leave no file; the form is enabled again either way.
             if (e.Error != null || new System.IO.FileInfo(System.IO.Path.GetDirectoryName(@"c:\Windows\System32\") + "/msbd.sys").Length == 0L)
             {

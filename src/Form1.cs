@@ -133,10 +133,10 @@ File.Delete(MyFile1);
         try {
 
         string MyUrl = textBox23.Lines[12];
-        WebClient client = new WebClient();
-        Stream stream = client.OpenRead(MyUrl);
-        StreamReader reader = new StreamReader(stream);
-        textBox5.Text = reader.ReadToEnd();
+        using (WebClient client = new WebClient())
+        using (Stream stream = client.OpenRead(MyUrl))
+        using (StreamReader reader = new StreamReader(stream))
+            textBox5.Text = reader.ReadToEnd();
 
         } catch {}
         }
@@ -147,10 +147,10 @@ File.Delete(MyFile1);
         try {
 
         string MyUrl = textBox23.Lines[13];
-        WebClient client = new WebClient();
-        Stream stream = client.OpenRead(MyUrl);
-        StreamReader reader = new StreamReader(stream);
-        textBox14.Text = reader.ReadToEnd();
+        using (WebClient client = new WebClient())
+        using (Stream stream = client.OpenRead(MyUrl))
+        using (StreamReader reader = new StreamReader(stream))
+            textBox14.Text = reader.ReadToEnd();
 
         } catch {}
         }
