@@ -33,6 +33,10 @@ namespace Md5Creator
                  
              
                    FileTextBox.Text = File.ReadAllText(MyFile);
+                   // The size labels, which the report and the speed are taken from, are filled
+                   // as Browse fills them.
+                   FileSize1();
+                   GetFileSize();
                    
                    
                     // Putting the caret at position 0 keeps the view on the first line of the log

@@ -77,7 +77,7 @@ namespace Tests
             string log = Path.Combine(Ui.ProgramFolder, "LogSys.txt");
             string log1 = Path.Combine(Ui.ProgramFolder, "LogSys1.txt");
             string leftover = Path.Combine(Ui.ProgramFolder, "updtponline.txt");
-            string shown = null, name = null;
+            string shown = null, name = null, size = null;
             bool verify = false, stayed = false;
             Ui.Run(() =>
             {
@@ -89,6 +89,7 @@ namespace Tests
                     watch.Stop();
                     shown = form.Text("FileTextBox");
                     name = form.Text("textBox4");
+                    size = form.Text("label7");
                     verify = form.Get<ToolStripMenuItem>("verifyiso").Enabled && form.Get<Button>("GenerateHashButton").Enabled;
                     File.WriteAllText(leftover, "stale list");
                     Ui.Answer("No", "Yes");
@@ -104,6 +105,7 @@ namespace Tests
             });
             Assert.Equal(path, shown);
             Assert.Equal("arg.iso", name);
+            Assert.Equal("8 bytes", size);
             Assert.True(verify);
             Assert.True(stayed);
             Assert.Equal(new[] { "Do you want to exit?", "Do you want to exit?" }, Ui.Messages.ToArray());
