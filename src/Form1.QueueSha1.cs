@@ -675,7 +675,7 @@ namespace Md5Creator
             newVersionToolStripMenuItem.Enabled = true;
             checkForTheLatestVersionToolStripMenuItem.Enabled = true;
             verifyUsingSHA1ToolStripMenuItem.Enabled = false;
-            verifyUsingSHA1ToolStripMenuItem1.Enabled = true;
+            verifyUsingSHA256ToolStripMenuItem.Enabled = true;
             radioButton1.Checked = true;
             radioButton2.Checked = false;
             radioButton1.Visible = true;
@@ -766,7 +766,7 @@ namespace Md5Creator
             newVersionToolStripMenuItem.Enabled = false;
             checkForTheLatestVersionToolStripMenuItem.Enabled = false;
             verifyUsingSHA1ToolStripMenuItem.Enabled = false;
-            verifyUsingSHA1ToolStripMenuItem1.Enabled = false;
+            verifyUsingSHA256ToolStripMenuItem.Enabled = false;
             pictureBox5.Visible = true;
             label39.Visible = true;
             button1.Enabled = true;

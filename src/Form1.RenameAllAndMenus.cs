@@ -245,7 +245,7 @@ namespace Md5Creator
                 newVersionToolStripMenuItem.Enabled = false;
                 checkForTheLatestVersionToolStripMenuItem.Enabled = false;
                 verifyUsingSHA1ToolStripMenuItem.Enabled = false;
-                verifyUsingSHA1ToolStripMenuItem1.Enabled = false;
+                verifyUsingSHA256ToolStripMenuItem.Enabled = false;
                 pictureBox5.Visible = true;
                 label39.Visible = true;
                 pictureBox7.Visible = true;
@@ -340,7 +340,7 @@ namespace Md5Creator
                 newVersionToolStripMenuItem.Enabled = true;
                 checkForTheLatestVersionToolStripMenuItem.Enabled = true;
                 verifyUsingSHA1ToolStripMenuItem.Enabled = false;
-                verifyUsingSHA1ToolStripMenuItem1.Enabled = true;
+                verifyUsingSHA256ToolStripMenuItem.Enabled = true;
                 radioButton1.Checked = true;
                 radioButton2.Checked = false;
                 radioButton1.Visible = true;
@@ -417,7 +417,7 @@ namespace Md5Creator
             GenerateHashButton1.Visible = false;
             GenerateHashButton1.Enabled = false;
             verifyUsingSHA1ToolStripMenuItem.Enabled = false;
-            verifyUsingSHA1ToolStripMenuItem1.Enabled = true;
+            verifyUsingSHA256ToolStripMenuItem.Enabled = true;
             radioButton1.Checked = true;
             radioButton2.Checked = false;
             label2.Text = "SHA-1";
@@ -452,7 +452,7 @@ namespace Md5Creator
         /// Mirror of the SHA-1 switch for SHA-256. textBox28 records "sha-256", and the second hash
         /// button and the verifyISOFile item are used.
         /// </summary>
-        private void VerifyUsingSHA1ToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void VerifyUsingSHA256ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             textBox28.Text = "";
             txtSHA1HashData.Text = "";
@@ -461,7 +461,7 @@ namespace Md5Creator
             GenerateHashButton1.Visible = true;
             GenerateHashButton1.Enabled = true;
             verifyUsingSHA1ToolStripMenuItem.Enabled = true;
-            verifyUsingSHA1ToolStripMenuItem1.Enabled = false;
+            verifyUsingSHA256ToolStripMenuItem.Enabled = false;
             radioButton1.Checked = false;
             radioButton2.Checked = true;
             label2.Text = "SHA-256";

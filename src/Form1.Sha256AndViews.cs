@@ -636,7 +636,7 @@ namespace Md5Creator
                 GenerateHashButton1.Visible = false;
                 GenerateHashButton1.Enabled = false;
                 verifyUsingSHA1ToolStripMenuItem.Enabled = false;
-                verifyUsingSHA1ToolStripMenuItem1.Enabled = true;
+                verifyUsingSHA256ToolStripMenuItem.Enabled = true;
                 label2.Text = "SHA-1";
                 label2.Location = new Point(65, 56);
                 verifyiso.Visible = true;
@@ -689,7 +689,7 @@ namespace Md5Creator
                 GenerateHashButton1.Enabled = true;
 
                 verifyUsingSHA1ToolStripMenuItem.Enabled = true;
-                verifyUsingSHA1ToolStripMenuItem1.Enabled = false;
+                verifyUsingSHA256ToolStripMenuItem.Enabled = false;
 
                 label2.Text = "SHA-256";
                 label2.Location = new Point(48, 56);
