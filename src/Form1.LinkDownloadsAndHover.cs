@@ -326,26 +326,26 @@ namespace Md5Creator {
         }
         private void ucitajhomepage() {
             try {
-                string ucitajhomepage = Path.GetDirectoryName(Application.ExecutablePath) + "/homepage.txt";
-                if(System.IO.File.Exists(ucitajhomepage)) {
+                string file = Path.GetDirectoryName(Application.ExecutablePath) + "/homepage.txt";
+                if(System.IO.File.Exists(file)) {
                     // The attributes are reset to Normal before reading and set to Hidden and
                     // System again afterwards, so the file is hidden again until delhomepage
                     // removes it.
-                    File.SetAttributes(ucitajhomepage, FileAttributes.Normal);
-                    textBox13.Text = System.IO.File.ReadAllText(ucitajhomepage);
+                    File.SetAttributes(file, FileAttributes.Normal);
+                    textBox13.Text = System.IO.File.ReadAllText(file);
                     textBox13.Focus();
-                    File.SetAttributes(ucitajhomepage, File.GetAttributes(ucitajhomepage) | FileAttributes.Hidden);
-                    File.SetAttributes(ucitajhomepage, File.GetAttributes(ucitajhomepage) | FileAttributes.System);
+                    File.SetAttributes(file, File.GetAttributes(file) | FileAttributes.Hidden);
+                    File.SetAttributes(file, File.GetAttributes(file) | FileAttributes.System);
                 }
             } catch {
             }
         }
         private void delhomepage() {
-            string ucitajhomepage = Path.GetDirectoryName(Application.ExecutablePath) + "/homepage.txt";
+            string file = Path.GetDirectoryName(Application.ExecutablePath) + "/homepage.txt";
             try {
-                if(!System.IO.File.Exists(ucitajhomepage))
+                if(!System.IO.File.Exists(file))
                     return;
-                System.IO.File.Delete(ucitajhomepage);
+                System.IO.File.Delete(file);
             } catch {
             }
         }
@@ -355,11 +355,11 @@ namespace Md5Creator {
         /// </summary>
         private void provemptyhomepage() {
             try {
-                string provemptyhomepage = Path.GetDirectoryName(Application.ExecutablePath) + "/homepage.txt";
-                if(!System.IO.File.Exists(provemptyhomepage))
+                string file = Path.GetDirectoryName(Application.ExecutablePath) + "/homepage.txt";
+                if(!System.IO.File.Exists(file))
                     return;
-                if(new System.IO.FileInfo(provemptyhomepage).Length == 0) {
-                    System.IO.File.Delete(provemptyhomepage);
+                if(new System.IO.FileInfo(file).Length == 0) {
+                    System.IO.File.Delete(file);
                 }
             } catch {
             }
@@ -402,33 +402,33 @@ namespace Md5Creator {
         }
         private void ucitajhomepage1() {
             try {
-                string ucitajhomepage1 = Path.GetDirectoryName(Application.ExecutablePath) + "/homepage1.txt";
-                if(System.IO.File.Exists(ucitajhomepage1)) {
-                    File.SetAttributes(ucitajhomepage1, FileAttributes.Normal);
-                    textBox15.Text = System.IO.File.ReadAllText(ucitajhomepage1);
+                string file = Path.GetDirectoryName(Application.ExecutablePath) + "/homepage1.txt";
+                if(System.IO.File.Exists(file)) {
+                    File.SetAttributes(file, FileAttributes.Normal);
+                    textBox15.Text = System.IO.File.ReadAllText(file);
                     textBox15.Focus();
-                    File.SetAttributes(ucitajhomepage1, File.GetAttributes(ucitajhomepage1) | FileAttributes.Hidden);
-                    File.SetAttributes(ucitajhomepage1, File.GetAttributes(ucitajhomepage1) | FileAttributes.System);
+                    File.SetAttributes(file, File.GetAttributes(file) | FileAttributes.Hidden);
+                    File.SetAttributes(file, File.GetAttributes(file) | FileAttributes.System);
                 }
             } catch {
             }
         }
         private void delhomepage1() {
-            string ucitajhomepage1 = Path.GetDirectoryName(Application.ExecutablePath) + "/homepage1.txt";
+            string file = Path.GetDirectoryName(Application.ExecutablePath) + "/homepage1.txt";
             try {
-                if(!System.IO.File.Exists(ucitajhomepage1))
+                if(!System.IO.File.Exists(file))
                     return;
-                System.IO.File.Delete(ucitajhomepage1);
+                System.IO.File.Delete(file);
             } catch {
             }
         }
         private void provemptyhomepage1() {
             try {
-                string provemptyhomepage1 = Path.GetDirectoryName(Application.ExecutablePath) + "/homepage1.txt";
-                if(!System.IO.File.Exists(provemptyhomepage1))
+                string file = Path.GetDirectoryName(Application.ExecutablePath) + "/homepage1.txt";
+                if(!System.IO.File.Exists(file))
                     return;
-                if(new System.IO.FileInfo(provemptyhomepage1).Length == 0) {
-                    System.IO.File.Delete(provemptyhomepage1);
+                if(new System.IO.FileInfo(file).Length == 0) {
+                    System.IO.File.Delete(file);
                 }
             } catch {
             }
@@ -734,12 +734,12 @@ namespace Md5Creator {
         /// </summary>
         private void timer3_Tick(object sender, EventArgs e) {
             Random rand = new Random();
-            int R, G, BB, AA;
-            R = rand.Next(0, 255);
-            G = rand.Next(0, 255);
-            BB = rand.Next(0, 255);
-            AA = rand.Next(0, 255);
-            this.newVersionToolStripMenuItem.ForeColor = Color.FromArgb(R, G, BB, AA);
+            int alpha, red, green, blue;
+            alpha = rand.Next(0, 255);
+            red = rand.Next(0, 255);
+            green = rand.Next(0, 255);
+            blue = rand.Next(0, 255);
+            this.newVersionToolStripMenuItem.ForeColor = Color.FromArgb(alpha, red, green, blue);
         }
         /// <summary>
         /// Runs the three totals in this fixed order on each tick.

@@ -20,7 +20,7 @@ namespace Md5Creator
 
         Mutex mutex;
         Stopwatch stopWatch = new Stopwatch();
-        string temp;
+        string lastSaved;
         // The hover tips of the path box and the hash box, kept so each entry replaces the last.
         ToolTip textBox29ToolTip;
         ToolTip txtSHA1HashDataToolTip;

@@ -653,10 +653,10 @@ namespace Md5Creator
         /// </summary>
         private void ukupno()
         {
-            decimal okvir = 0;
+            decimal totalGb = 0;
             for (int i = 0; i < (listView1.Items.Count); i++)
             {
-                okvir += decimal.Parse(listView1.Items[i].SubItems[4].Text);
+                totalGb += decimal.Parse(listView1.Items[i].SubItems[4].Text);
             }
             foreach (ColumnHeader thisheader in listView1.Columns)
             {
@@ -665,7 +665,7 @@ namespace Md5Creator
                 // 4.2 and 3.5 give "Total size: 7.7 GB".
                 if (thisheader.Text == label45.Text)
                 {
-                    label45.Text = "Total size: " + okvir.ToString() + " GB";
+                    label45.Text = "Total size: " + totalGb.ToString() + " GB";
                     thisheader.Text = label45.Text;
                     // An empty list resets both texts to "Size" so the header is still found on
                     // the next tick.
@@ -730,24 +730,24 @@ namespace Md5Creator
         {
             try
             {
-                int mhz;
-                if (Int32.TryParse(label22.Text, out mhz))
+                int mb;
+                if (Int32.TryParse(label22.Text, out mb))
                 {
-                    if (mhz == 1)
+                    if (mb == 1)
                     {
                         label23.Text = "1 MB";
                     }
-                    else if (mhz < 1024)
+                    else if (mb < 1024)
                     {
                         // Values at 1048576 or above fall through and leave label23 unchanged.
                         // Zero and negative values take this MB branch.
-                        label23.Text = String.Format("{0:#.#0} MB", mhz);
+                        label23.Text = String.Format("{0:#.#0} MB", mb);
                     }
-                    else if (mhz < 1048576)
+                    else if (mb < 1048576)
                     {
                         // Dividing by 1024F keeps the fraction. 1536 gives 1.5 GB, where integer
                         // division would give 1.
-                        label23.Text = String.Format("{0:#.#0} GB", mhz / 1024F);
+                        label23.Text = String.Format("{0:#.#0} GB", mb / 1024F);
                     }
                 }
             }

@@ -73,19 +73,19 @@ namespace Md5Creator
         {
             try
             {
-                bool mutexExists;
+                bool createdNew;
                 // The mutex name is the single-instance key; a second copy that finds it already
                 // owned shows the message and exits, so changing this string lets two copies run
                 // side by side.
-                mutex = new Mutex(true, "Windows and Office Genuine ISO Verifier v.11.21.45.24.exe", out mutexExists);
-                if (!mutexExists)
+                mutex = new Mutex(true, "Windows and Office Genuine ISO Verifier v.11.21.45.24.exe", out createdNew);
+                if (!createdNew)
                 {
                     MessageBox.Show("The program is already running."
                         , "Windows and Office Genuine ISO Verifier v.11.21.45.24.exe"
                         , MessageBoxButtons.OK
                         , MessageBoxIcon.Stop);
                     // Application.Exit only posts the shutdown, so the method does not stop here;
-                    // the mutexExists test below keeps the rest of the setup from running in the
+                    // the createdNew test below keeps the rest of the setup from running in the
                     // second copy. The second copy lets go of the mutex; without it, Form1_Load,
                     // Form1_FormClosing and Form1_FormClosed stop early and leave the first copy's
                     // files alone.
@@ -94,7 +94,7 @@ namespace Md5Creator
                     Application.Exit();
                 }
                 // Setup runs only in the first instance, after the mutex is held.
-                if (mutexExists)
+                if (createdNew)
                 {
                     BackColor = Color.FromArgb(38, 45, 73);
                     textBox1.Visible = true;
@@ -460,10 +460,10 @@ namespace Md5Creator
             {
                 if (mutex == null)
                     return;
-                // The exit prompt appears only when temp matches neither the shown file name nor
-                // the shown checksum. After a save, temp holds the checksum, so closing right
-                // after a save skips the prompt.
-                if (temp != textBox4.Text && temp != txtSHA1HashData.Text)
+                // The exit prompt appears only when lastSaved matches neither the shown file name
+                // nor the shown checksum. After a save, lastSaved holds the checksum, so closing
+                // right after a save skips the prompt.
+                if (lastSaved != textBox4.Text && lastSaved != txtSHA1HashData.Text)
                 {
                     MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
                     DialogResult d = MsgBox.Show("Do you want to exit?", "Exit", MsgBox.Buttons.YesNo, MsgBox.Icon.Question);
@@ -736,11 +736,11 @@ namespace Md5Creator
                         
 
                         textBox1.Focus();
-                        // temp is set twice, so only the checksum is kept. Form1_FormClosing
-                        // compares temp with the checksum and file name to decide whether to ask
-                        // before exiting.
-                        temp = textBox4.Text;
-                        temp = txtSHA1HashData.Text;
+                        // lastSaved is set twice, so only the checksum is kept.
+                        // Form1_FormClosing compares lastSaved with the checksum and file name to
+                        // decide whether to ask before exiting.
+                        lastSaved = textBox4.Text;
+                        lastSaved = txtSHA1HashData.Text;
                         textBox1.Select(0, 0);
                         MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
                         MsgBox.Show("Result of verification have been saved!", Text, MsgBox.Buttons.OK, MsgBox.Icon.Info);

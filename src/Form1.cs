@@ -228,11 +228,10 @@ File.Delete(MyFile1);
             if (textBox5.Lines[0] != this.textBox3.Text) { timer3.Start(); timer3.Enabled = true; newVersionToolStripMenuItem.Visible = true; link1ToolStripMenuItem.Enabled = true; link2ToolStripMenuItem.Enabled = true; }
             
             
-            string visible = textBox5.Text;
             // Counts only non-empty lines. With three lines, the second and third non-empty lines
             // are shown in label34 and label35. With one line those labels are hidden. Other
             // counts leave the labels as they were.
-            string[] lines = visible.Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+            string[] lines = textBox5.Text.Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
             textBox24.Text = lines.Length.ToString();
 
 
