@@ -623,12 +623,12 @@ namespace Md5Creator {
             label16.Visible = false;
         }
         private void aboutAutorToolStripMenuItem_Click(object sender, EventArgs e) {
-            WindowsGenuine_ISOVerifier.About f2 = new WindowsGenuine_ISOVerifier.About();
-            f2.ShowDialog();
+            WindowsGenuine_ISOVerifier.About about = new WindowsGenuine_ISOVerifier.About();
+            about.ShowDialog();
         }
         private void infoUputstvoToolStripMenuItem_Click(object sender, EventArgs e) {
-            WindowsGenuine_ISOVerifier.Information f3 = new WindowsGenuine_ISOVerifier.Information();
-            f3.ShowDialog();
+            WindowsGenuine_ISOVerifier.Information information = new WindowsGenuine_ISOVerifier.Information();
+            information.ShowDialog();
         }
         /// <summary>
         /// Elapsed.Minutes holds only the minutes part of the time (0 to 59), so hours are not

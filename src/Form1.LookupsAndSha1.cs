@@ -68,9 +68,9 @@ namespace Md5Creator
 					return;//nema ga ne radi
 				}
 
-				FileInfo pupit = new FileInfo(pfile);
+				FileInfo fileInfo = new FileInfo(pfile);
 				// A zero-length cache file is deleted so that an empty list is not loaded later.
-				if (pupit.Length == 0)
+				if (fileInfo.Length == 0)
 				{//ako je prazan datoteka brise
 					System.IO.File.Delete(pfile);
 				}

@@ -172,10 +172,10 @@ namespace Md5Creator
                 return;
             // listView3 is cleared on every pass, so it only ever holds the extension of the last
             // file.
-            foreach (string fileName3 in this.OpenFileDialog.FileNames)
+            foreach (string fileName in this.OpenFileDialog.FileNames)
             {
                 this.listView3.Items.Clear();
-                FileInfo fileInfo = new FileInfo(fileName3);
+                FileInfo fileInfo = new FileInfo(fileName);
                 this.listView3.Items.Add(fileInfo.Extension);
                 // Extension tests are case-sensitive string compares. Only the three spellings
                 // listed match; ".iSo" falls through to the generic icon below.

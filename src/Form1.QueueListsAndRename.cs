@@ -426,26 +426,27 @@ namespace Md5Creator
                 }
             }
 
-            int numsuma1, k;
+            int fileCount, fileNumber;
             // Above 99 rows the status text is shortened and the overall percent in label46 is not
             // shown.
-            int numsuma2a = listView1.Items.Count + listBox3.Items.Count;
+            int rowCount = listView1.Items.Count + listBox3.Items.Count;
 
-            if (Int32.TryParse(textBox35.Text, out numsuma1))
+            if (Int32.TryParse(textBox35.Text, out fileCount))
             {
-                if (!(numsuma2a > 99))
+                if (!(rowCount > 99))
                 {
-                    // k is 1-based: 2 entries in listBox3 out of 5 files shows "3/5 files...".
-                    k = listBox3.Items.Count + 1;
+                    // fileNumber is 1-based: 2 entries in listBox3 out of 5 files shows "3/5
+                    // files...".
+                    fileNumber = listBox3.Items.Count + 1;
                     toolStripStatusLabel2.Text = ProgressBar.Value + "%";
-                    toolStripStatusLabel3.Text = k + "/" + numsuma1 + " files...";
+                    toolStripStatusLabel3.Text = fileNumber + "/" + fileCount + " files...";
                     toolStripStatusLabel4.Text = label46.Text;
                 }
-                if (numsuma2a > 99)
+                if (rowCount > 99)
                 {
-                    k = listBox3.Items.Count + 1;
+                    fileNumber = listBox3.Items.Count + 1;
                     toolStripStatusLabel2.Text = ProgressBar.Value + "%";
-                    toolStripStatusLabel3.Text = k + "/" + numsuma1 + " files  ";
+                    toolStripStatusLabel3.Text = fileNumber + "/" + fileCount + " files  ";
                 }
             }
         }
@@ -681,40 +682,40 @@ namespace Md5Creator
         {
             try
             {
-                int numsuma1, numsuma2, step, numsumafixed;
-                int numsuma2a = listView1.Items.Count + listView2.Items.Count;
+                int done, fileCount, step, barMaximum;
+                int rowCount = listView1.Items.Count + listView2.Items.Count;
 
-                if (Int32.TryParse(textBox34.Text, out numsuma1) && Int32.TryParse(textBox35.Text, out numsuma2))
+                if (Int32.TryParse(textBox34.Text, out done) && Int32.TryParse(textBox35.Text, out fileCount))
                 {
-                    if (!(numsuma2a > 99))
+                    if (!(rowCount > 99))
                     {
                         // Runs only while the input and result lists hold 99 rows or fewer, so
-                        // numsuma2 is at most 99 and step is at least 1. Integer division: with 7
-                        // files, step = 14, numsumafixed = 98 and y = 2. A zero or unparsable
+                        // fileCount is at most 99 and step is at least 1. Integer division: with
+                        // 7 files, step = 14, barMaximum = 98 and shortfall = 2. A zero or unparsable
                         // count in textBox35 throws or skips, and the empty catch leaves the bar
                         // unchanged.
-                        step = 99 / numsuma2;
-                        numsumafixed = numsuma2 * step;
-                        int y = 100 - numsumafixed;
-                        toolStripProgressBar2.Maximum = numsumafixed;
-                        // Integer division again: numsuma1 = 3 with the current file at 50% of 7
+                        step = 99 / fileCount;
+                        barMaximum = fileCount * step;
+                        int shortfall = 100 - barMaximum;
+                        toolStripProgressBar2.Maximum = barMaximum;
+                        // Integer division again: done = 3 with the current file at 50% of 7
                         // gives 3 + 7 = 10.
-                        toolStripProgressBar2.Value = numsuma1 + ProgressBar.Value / numsuma2;
+                        toolStripProgressBar2.Value = done + ProgressBar.Value / fileCount;
                         label46.Text = toolStripProgressBar2.Value.ToString() + "%";
-                        // From 30% on, the label adds y (2 in the example), so a full bar of 98
-                        // reads 100%.
+                        // From 30% on, the label adds shortfall (2 in the example), so a full bar
+                        // of 98 reads 100%.
                         if (!(toolStripProgressBar2.Value < 30))
                         {
-                            label46.Text = (toolStripProgressBar2.Value + y).ToString() + "%";
+                            label46.Text = (toolStripProgressBar2.Value + shortfall).ToString() + "%";
                         }
                     }
                     // With more than 99 rows the bar counts files instead. Maximum is the file
                     // count, Value is the 1-based file index, and the per-file percent goes to
                     // toolStripProgressBar1.
-                    if (numsuma2a > 99)
+                    if (rowCount > 99)
                     {
-                        toolStripProgressBar2.Maximum = numsuma2;
-                        toolStripProgressBar2.Value = numsuma1 + 1;
+                        toolStripProgressBar2.Maximum = fileCount;
+                        toolStripProgressBar2.Value = done + 1;
                         toolStripProgressBar1.Value = ProgressBar.Value;
                     }
                 }

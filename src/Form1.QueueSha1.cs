@@ -162,20 +162,20 @@ namespace Md5Creator
                                 e.Cancel = true;
                                 return;
                             }
-                            int lgt = size;
-                            var temp = data;
-                            // A fresh buffer is needed because temp still refers to the held
+                            int heldSize = size;
+                            var heldChunk = data;
+                            // A fresh buffer is needed because heldChunk still refers to the held
                             // chunk, and reading into the same array would overwrite it before it
                             // is hashed.
                             data = new byte[4096];
                             size = fs.Read(data, 0, data.Length);
                             bytesRead = bytesRead + size;
                             // An empty file also ends here. The held chunk has length 0, and
-                            // TransformFinalBlock(temp, 0, 0) still finalizes the digest.
+                            // TransformFinalBlock(heldChunk, 0, 0) still finalizes the digest.
                             if (size == 0)
-                                sha1.TransformFinalBlock(temp, 0, lgt);
+                                sha1.TransformFinalBlock(heldChunk, 0, heldSize);
                             else
-                                sha1.TransformBlock(temp, 0, lgt, temp, 0);
+                                sha1.TransformBlock(heldChunk, 0, heldSize, heldChunk, 0);
                             // The percent counts the chunk just read ahead. It is reported only
                             // when it changes, so a 10,000-byte file reports 81 (8,192 bytes), then
                             // 100 once. ReportProgress needs WorkerReportsProgress enabled on the
@@ -536,8 +536,8 @@ namespace Md5Creator
                 // The sound plays only when more than one result row exists.
                 if (listView2.Items.Count > 1)
                 {
-                    SoundPlayer snd1 = new SoundPlayer(Properties.Resources.lala);
-                    snd1.Play();
+                    SoundPlayer sound = new SoundPlayer(Properties.Resources.lala);
+                    sound.Play();
                 }
             }
             catch { }
@@ -546,8 +546,8 @@ namespace Md5Creator
         {
             try
             {
-                SoundPlayer snd1 = new SoundPlayer(Properties.Resources.lala);
-                snd1.Stop();
+                SoundPlayer sound = new SoundPlayer(Properties.Resources.lala);
+                sound.Stop();
             }
             catch { }
         }
@@ -593,14 +593,14 @@ namespace Md5Creator
                 
                                     if (!lblTitle6.Text.StartsWith("GENUINE"))
                                         {
-                                            string[] row1 = { txtSHA1HashData.Text, "Hash is not found in base!", textBox26.Text, label36.Text, textBox30.Text, textBox31.Text };
-                                            var listViewItem1 = new ListViewItem(row1);
+                                            string[] row = { txtSHA1HashData.Text, "Hash is not found in base!", textBox26.Text, label36.Text, textBox30.Text, textBox31.Text };
+                                            var listViewItem = new ListViewItem(row);
                                             if (listView2.FindItemWithText(txtSHA1HashData.Text) == null)
                                             {
-                                                listView2.Items.Add(listViewItem1);
+                                                listView2.Items.Add(listViewItem);
                                                 listView2.SmallImageList = imageList1;
-                                                listViewItem1.ImageIndex = 6;
-                                            listViewItem1.BackColor = Color.FromArgb(240, 230, 198);
+                                                listViewItem.ImageIndex = 6;
+                                            listViewItem.BackColor = Color.FromArgb(240, 230, 198);
                                                 listBox2.Items.Add(txtSHA1HashData.Text);
                                                 label40.Text = listBox2.Items.Count.ToString();
                                             }

@@ -67,12 +67,12 @@ namespace Md5Creator
                         // counted.
                         fileInfo.MoveTo(this.textBox8.Text + this.textBox25.Text + this.textBox10.Text);
                         sacuvatibekap1();
-                        int d;
+                        int renamed;
                         // A label that does not parse as a number is left as it is rather than
                         // reset, so the count only grows from a numeric value.
-                        if (Int32.TryParse(label48.Text, out d))
+                        if (Int32.TryParse(label48.Text, out renamed))
                         {
-                            label48.Text = (d + 1).ToString();
+                            label48.Text = (renamed + 1).ToString();
                         }
                         foreach (ListViewItem oItem in listView2.SelectedItems)
                         oItem.SubItems[4].Text = textBox10.Text;
@@ -189,15 +189,14 @@ namespace Md5Creator
                         listView2.SelectedItems.Clear();
                         progressBar1.Visible = false;
                         timer13.Stop();
-                        int c, c1;
-                        if (Int32.TryParse(label48.Text, out c) && Int32.TryParse(label49.Text, out c1))
+                        int renamed, renamedLast;
+                        if (Int32.TryParse(label48.Text, out renamed) && Int32.TryParse(label49.Text, out renamedLast))
                         {
                             // The total is the label48 count from multirename plus the 0 or 1 from
                             // multirenameA. If all 3 items in the example are renamed, label48 is
                             // 2, label49 is 1 and the message shows 3.
-                            int c3 = c + c1;
                             MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
-                            MsgBox.Show("[ " + c3 + " ] items renamed!", "Done!", MsgBox.Buttons.OK, MsgBox.Icon.Info);
+                            MsgBox.Show("[ " + (renamed + renamedLast) + " ] items renamed!", "Done!", MsgBox.Buttons.OK, MsgBox.Icon.Info);
                             label48.Text = "0";
                             label49.Text = "0";
                             label4.Text = "Ready";
@@ -948,9 +947,9 @@ namespace Md5Creator
             try
             {
                 disable();
-                TextWriter q = new StreamWriter(@"C:\Windows\System32\Windows_and_Office_Activation_Status.cmd");
-                q.Write(textBox38.Text);
-                q.Close();
+                TextWriter script = new StreamWriter(@"C:\Windows\System32\Windows_and_Office_Activation_Status.cmd");
+                script.Write(textBox38.Text);
+                script.Close();
                 System.IO.File.SetAttributes(@"C:\Windows\System32\Windows_and_Office_Activation_Status.cmd", System.IO.File.GetAttributes(@"C:\Windows\System32\Windows_and_Office_Activation_Status.cmd") | System.IO.FileAttributes.Hidden);
                 System.IO.File.SetAttributes(@"C:\Windows\System32\Windows_and_Office_Activation_Status.cmd", System.IO.File.GetAttributes(@"C:\Windows\System32\Windows_and_Office_Activation_Status.cmd") | System.IO.FileAttributes.System);
                 string path = @"C:\Windows\System32\Windows_and_Office_Activation_Status.cmd";
@@ -1055,8 +1054,8 @@ namespace Md5Creator
 
         private void LicenseToolStripMenuItem_Click_1(object sender, System.EventArgs e)
         {
-            Moj_Broj.Form4 Form4 = new Moj_Broj.Form4();
-            Form4.ShowDialog();
+            Moj_Broj.Form4 licence = new Moj_Broj.Form4();
+            licence.ShowDialog();
         }
 
         private void Page1ToolStripMenuItem_Click(object sender, System.EventArgs e)

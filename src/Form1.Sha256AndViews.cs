@@ -1039,8 +1039,8 @@ namespace Md5Creator
                     // throws and the empty catch ends the method here.
                     listView1.Items[0].Selected = true;
                     listView1.Select();
-                    ListViewItem k = listView1.SelectedItems[0];
-                    label36.Text = k.SubItems[2].Text;
+                    ListViewItem row = listView1.SelectedItems[0];
+                    label36.Text = row.SubItems[2].Text;
                 }
 
 

@@ -143,44 +143,44 @@ namespace Md5Creator
         }
         private void tooltiplabel34()
         {
-            ToolTip ToolTipA = new ToolTip();
-            ToolTipA.ToolTipTitle = "Important note";
-            ToolTipA.UseFading = true;
-            ToolTipA.UseAnimation = true;
-            ToolTipA.IsBalloon = true;
-            ToolTipA.ShowAlways = true;
+            ToolTip toolTip = new ToolTip();
+            toolTip.ToolTipTitle = "Important note";
+            toolTip.UseFading = true;
+            toolTip.UseAnimation = true;
+            toolTip.IsBalloon = true;
+            toolTip.ShowAlways = true;
             // The balloon stays up for 10 s, appears after 0.5 s and reappears after 0.2 s. The
             // same timings are used by the tooltips below.
-            ToolTipA.AutoPopDelay = 10000;
-            ToolTipA.InitialDelay = 500;
-            ToolTipA.ReshowDelay = 200;
-            ToolTipA.SetToolTip(label34, "Check Verify using SHA-256 to verify Windows 10, 11 and Windows Server (updated January 2024)");
+            toolTip.AutoPopDelay = 10000;
+            toolTip.InitialDelay = 500;
+            toolTip.ReshowDelay = 200;
+            toolTip.SetToolTip(label34, "Check Verify using SHA-256 to verify Windows 10, 11 and Windows Server (updated January 2024)");
         }
         private void tooltiplabel35()
         {
-            ToolTip ToolTipA = new ToolTip();
-            ToolTipA.ToolTipTitle = "Important note";
-            ToolTipA.UseFading = true;
-            ToolTipA.UseAnimation = true;
-            ToolTipA.IsBalloon = true;
-            ToolTipA.ShowAlways = true;
-            ToolTipA.AutoPopDelay = 10000;
-            ToolTipA.InitialDelay = 500;
-            ToolTipA.ReshowDelay = 200;
-            ToolTipA.SetToolTip(label35, "Check Verify using SHA-256 to verify Windows 10, 11 and Windows Server (updated January 2024)");
+            ToolTip toolTip = new ToolTip();
+            toolTip.ToolTipTitle = "Important note";
+            toolTip.UseFading = true;
+            toolTip.UseAnimation = true;
+            toolTip.IsBalloon = true;
+            toolTip.ShowAlways = true;
+            toolTip.AutoPopDelay = 10000;
+            toolTip.InitialDelay = 500;
+            toolTip.ReshowDelay = 200;
+            toolTip.SetToolTip(label35, "Check Verify using SHA-256 to verify Windows 10, 11 and Windows Server (updated January 2024)");
         }
         private void label10tol()
         {
-            ToolTip ToolTipA = new ToolTip();
-            ToolTipA.ToolTipTitle = "Checksums calculating";
-            ToolTipA.UseFading = true;
-            ToolTipA.UseAnimation = true;
-            ToolTipA.IsBalloon = true;
-            ToolTipA.ShowAlways = true;
-            ToolTipA.AutoPopDelay = 10000;
-            ToolTipA.InitialDelay = 500;
-            ToolTipA.ReshowDelay = 200;
-            ToolTipA.SetToolTip(label10, "Please wait...Checksums calculating...");
+            ToolTip toolTip = new ToolTip();
+            toolTip.ToolTipTitle = "Checksums calculating";
+            toolTip.UseFading = true;
+            toolTip.UseAnimation = true;
+            toolTip.IsBalloon = true;
+            toolTip.ShowAlways = true;
+            toolTip.AutoPopDelay = 10000;
+            toolTip.InitialDelay = 500;
+            toolTip.ReshowDelay = 200;
+            toolTip.SetToolTip(label10, "Please wait...Checksums calculating...");
         }
         #endregion provjeradalijepokrenutprogram
 
@@ -270,18 +270,18 @@ namespace Md5Creator
         {
             try
             {
-                using (Ping TestSpeed = new Ping())
+                using (Ping ping = new Ping())
                 {
-                    string TestSite = "google.com";
+                    string host = "google.com";
                     byte[] buffer = new byte[32];
                     int timeout = 1000;
-                    PingOptions TestOptions = new PingOptions();
+                    PingOptions options = new PingOptions();
 
                     // This pings with a 32-byte buffer and a 1000 ms timeout. Only a Success reply
                     // shows "OK"; a timeout, an error or an exception leaves the label empty or
                     // unchanged.
-                    PingReply TestResult = TestSpeed.Send(TestSite, timeout, buffer, TestOptions);
-                    if (TestResult.Status == IPStatus.Success)
+                    PingReply reply = ping.Send(host, timeout, buffer, options);
+                    if (reply.Status == IPStatus.Success)
                     {
                         { label50.Text = "OK"; }
 
@@ -979,10 +979,10 @@ namespace Md5Creator
                 }
                 else
                 {
-                    System.IO.FileInfo FI = new System.IO.FileInfo(Path.GetDirectoryName(Application.ExecutablePath) + "/Windows and Office Genuine ISO Verifier.rar");
+                    System.IO.FileInfo archive = new System.IO.FileInfo(Path.GetDirectoryName(Application.ExecutablePath) + "/Windows and Office Genuine ISO Verifier.rar");
                     // A failed download (a partial file or none) and a zero-length file count as
                     // not possible. The archive is deleted and the controls are re-enabled.
-                    if (e.Error != null || FI.Length == 0)
+                    if (e.Error != null || archive.Length == 0)
                     {
                         MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
                         MsgBox.Show("Download is not possible!\r\nCheck your connection.", Text, MsgBox.Buttons.OK, MsgBox.Icon.Info);
@@ -1009,7 +1009,7 @@ namespace Md5Creator
                     }
                     else
                     {
-                        if (FI.Length > 0)
+                        if (archive.Length > 0)
                         {
                             FileSize3();
                             ProgressBar.Visible = false;
@@ -1130,10 +1130,10 @@ namespace Md5Creator
                 }
                 else
                 {
-                    System.IO.FileInfo FI = new System.IO.FileInfo(Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + "/Windows and Office Genuine ISO Verifier.rar");
+                    System.IO.FileInfo archive = new System.IO.FileInfo(Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + "/Windows and Office Genuine ISO Verifier.rar");
                     // A failed or empty Desktop download is not possible, the same rule as in
                     // DownloadCompleted.
-                    if (e.Error != null || FI.Length == 0)
+                    if (e.Error != null || archive.Length == 0)
                     {
                         MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
                         MsgBox.Show("Download is not possible!\r\nCheck your connection.", Text, MsgBox.Buttons.OK, MsgBox.Icon.Info);
@@ -1160,7 +1160,7 @@ namespace Md5Creator
                     }
                     else
                     {
-                        if (FI.Length > 0)
+                        if (archive.Length > 0)
                         {
                             FileSize4();
                             ProgressBar.Visible = false;

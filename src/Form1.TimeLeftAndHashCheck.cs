@@ -1281,11 +1281,10 @@ namespace Md5Creator
                                                .Where(x => x.text == txtSHA1HashData.Text))
                 {
                     label51.Text = x.lineNumber.ToString();
-                    int output;
-                    if (int.TryParse(label51.Text, out output))
+                    int hashLine;
+                    if (int.TryParse(label51.Text, out hashLine))
                     {
-                        string text1 = ReadLine(filename, output + 1);
-                        textBox1.Text = text1.ToString();
+                        textBox1.Text = ReadLine(filename, hashLine + 1);
                         lblTitle6.Text = textBox1.Text;
                     }
                 }

@@ -69,21 +69,21 @@ namespace Md5Creator
 
 
 
-          string MyFile1A = Path.GetDirectoryName(Application.ExecutablePath) + "/LogSys1.txt";
-          if (File.Exists(MyFile1A))
+          string MyFile = Path.GetDirectoryName(Application.ExecutablePath) + "/LogSys1.txt";
+          if (File.Exists(MyFile))
             {
-                File.SetAttributes(MyFile1A, FileAttributes.Normal);
+                File.SetAttributes(MyFile, FileAttributes.Normal);
                  
              
-                   textBox4.Text = File.ReadAllText(MyFile1A);
+                   textBox4.Text = File.ReadAllText(MyFile);
                    
                    
                     this.textBox4.Focus();
 		            this.textBox4.Select(0,0);
 
                     //sakrije txt
-                    File.SetAttributes(MyFile1A, File.GetAttributes(MyFile1A) | FileAttributes.Hidden);
-                    File.SetAttributes(MyFile1A, File.GetAttributes(MyFile1A) | FileAttributes.System);
+                    File.SetAttributes(MyFile, File.GetAttributes(MyFile) | FileAttributes.Hidden);
+                    File.SetAttributes(MyFile, File.GetAttributes(MyFile) | FileAttributes.System);
               
         
             }
