@@ -759,7 +759,7 @@ namespace Md5Creator {
                 int min, sec;
                 if(int.TryParse(label17.Text, out min) && int.TryParse(label18.Text, out sec)) {
                     if(label17.Text == "00") {
-                        label19.Text = (sec).ToString();
+                        label19.Text = sec.ToString();
                     }
                     if(label17.Text == "01") {
                         label19.Text = (60 + sec).ToString();

@@ -112,7 +112,7 @@ namespace Md5Creator
                     this.radioButton2.Enabled = false;
                     // The path travels as the worker argument. RunWorkerAsync throws if
                     // backgroundWorker2 is still busy.
-                    this.backgroundWorker2.RunWorkerAsync((object)this.FileTextBox.Text);
+                    this.backgroundWorker2.RunWorkerAsync(this.FileTextBox.Text);
                     this.timer2.Enabled = true;
                     this.timer2.Start();
                     this.timer4.Enabled = true;
@@ -211,8 +211,7 @@ namespace Md5Creator
             // The path is shown with an eight-space prefix.
             this.textBox29.Text = "        " + this.OpenFileDialog.FileName;
             this.textBox4.Text = Path.GetFileName(this.OpenFileDialog.FileName);
-            string fileName4 = this.OpenFileDialog.FileName;
-            this.textBox2.Text = fileName4;
+            this.textBox2.Text = this.OpenFileDialog.FileName;
             this.FileSize1();
             this.GetFileSize();
             // Results from the previous file are cleared, so stale hashes never sit next to the
@@ -871,10 +870,9 @@ namespace Md5Creator
         {
             try
             {
-                string path = Application.ExecutablePath;
-                // textBox12 has to be set before exe1, iso and esd run, because they write its
+                // textBox12 has to be set before exe1, iso and img run, because they write its
                 // text into the command keys.
-                this.textBox12.Text = path;
+                this.textBox12.Text = Application.ExecutablePath;
                 this.enabledisable();
                 this.enabledisable1();
                 this.enabledisable2();
@@ -950,9 +948,8 @@ namespace Md5Creator
 
         private void path1()
         {
-            string path = Application.ExecutablePath;
             // After this call textBox12 ends in " %1", so it no longer holds a bare path.
-            this.textBox12.Text = path + " %1";
+            this.textBox12.Text = Application.ExecutablePath + " %1";
         }   
 
         private void deleteexe()

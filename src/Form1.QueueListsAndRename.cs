@@ -47,8 +47,7 @@ namespace Md5Creator
                 }
                 if (lvi.Selected == true)
                 {
-                    string filePath = lvi.SubItems[2].Text;
-                    Process.Start(@filePath);
+                    Process.Start(lvi.SubItems[2].Text);
                 }
             }
         }
@@ -270,13 +269,13 @@ namespace Md5Creator
                         string iPath = Path.GetDirectoryName(Application.ExecutablePath) + "/" + "files.txt";
                         ListViewItem li = this.listView2.SelectedItems[0];
                         textBox27.AppendText("File:" + Environment.NewLine + "Hashes: SHA1: " + li.SubItems[0].Text + Environment.NewLine + "Result of verification: " + li.SubItems[1].Text + Environment.NewLine + "Path: " + li.SubItems[2].Text + Environment.NewLine + "Name of input file: " + li.SubItems[4].Text + Environment.NewLine + "Size: " + li.SubItems[3].Text);
-                        using (StreamWriter outputFile = new StreamWriter(@iPath))
+                        using (StreamWriter outputFile = new StreamWriter(iPath))
                         {
                             outputFile.WriteLine(this.textBox27.Text);
                             File.SetAttributes(iPath, File.GetAttributes(iPath) | FileAttributes.Hidden); // file is hidden
                             File.SetAttributes(iPath, File.GetAttributes(iPath) | FileAttributes.System); // file is system file
                         }
-                        System.Diagnostics.Process.Start("notepad.exe", @iPath);
+                        System.Diagnostics.Process.Start("notepad.exe", iPath);
                         // textBox27 serves only as a staging buffer for the text written to the
                         // file.
                         textBox27.Text = "";
@@ -291,13 +290,13 @@ namespace Md5Creator
                         string iPath = Path.GetDirectoryName(Application.ExecutablePath) + "/" + "files.txt";
                         ListViewItem li = this.listView2.SelectedItems[0];
                         textBox27.AppendText("File:" + Environment.NewLine + "Hashes: SHA256: " + li.SubItems[0].Text + Environment.NewLine + "Result of verification: " + li.SubItems[1].Text + Environment.NewLine + "Path: " + li.SubItems[2].Text + Environment.NewLine + "Name of input file: " + li.SubItems[4].Text + Environment.NewLine + "Size: " + li.SubItems[3].Text);
-                        using (StreamWriter outputFile = new StreamWriter(@iPath))
+                        using (StreamWriter outputFile = new StreamWriter(iPath))
                         {
                             outputFile.WriteLine(this.textBox27.Text);
                             File.SetAttributes(iPath, File.GetAttributes(iPath) | FileAttributes.Hidden); // file is hidden
                             File.SetAttributes(iPath, File.GetAttributes(iPath) | FileAttributes.System); // file is system file
                         }
-                        System.Diagnostics.Process.Start("notepad.exe", @iPath);
+                        System.Diagnostics.Process.Start("notepad.exe", iPath);
                         textBox27.Text = "";
                     }
                 }
@@ -322,13 +321,13 @@ namespace Md5Creator
                         string iPath = Path.GetDirectoryName(Application.ExecutablePath) + "/" + "files.txt";
                         ListViewItem li = this.listView2.SelectedItems[0];
                         textBox27.AppendText("File:" + Environment.NewLine + "Hashes: SHA1: " + li.SubItems[0].Text + Environment.NewLine + "Result of verification: " + li.SubItems[1].Text + Environment.NewLine + "Path: " + li.SubItems[2].Text + Environment.NewLine + "Name: " + li.SubItems[4].Text + Environment.NewLine + "Size: " + li.SubItems[3].Text);
-                        using (StreamWriter outputFile = new StreamWriter(@iPath))
+                        using (StreamWriter outputFile = new StreamWriter(iPath))
                         {
                             outputFile.WriteLine(this.textBox27.Text);
                             File.SetAttributes(iPath, File.GetAttributes(iPath) | FileAttributes.Hidden); // file is hidden
                             File.SetAttributes(iPath, File.GetAttributes(iPath) | FileAttributes.System); // file is system file
                         }
-                        System.Diagnostics.Process.Start("notepad.exe", @iPath);
+                        System.Diagnostics.Process.Start("notepad.exe", iPath);
                         textBox27.Text = "";
                     }
                 }
@@ -341,13 +340,13 @@ namespace Md5Creator
                         string iPath = Path.GetDirectoryName(Application.ExecutablePath) + "/" + "files.txt";
                         ListViewItem li = this.listView2.SelectedItems[0];
                         textBox27.AppendText("File:" + Environment.NewLine + "Hashes: SHA256: " + li.SubItems[0].Text + Environment.NewLine + "Result of verification: " + li.SubItems[1].Text + Environment.NewLine + "Path: " + li.SubItems[2].Text + Environment.NewLine + "Name: " + li.SubItems[4].Text + Environment.NewLine + "Size: " + li.SubItems[3].Text);
-                        using (StreamWriter outputFile = new StreamWriter(@iPath))
+                        using (StreamWriter outputFile = new StreamWriter(iPath))
                         {
                             outputFile.WriteLine(this.textBox27.Text);
                             File.SetAttributes(iPath, File.GetAttributes(iPath) | FileAttributes.Hidden); // file is hidden
                             File.SetAttributes(iPath, File.GetAttributes(iPath) | FileAttributes.System); // file is system file
                         }
-                        System.Diagnostics.Process.Start("notepad.exe", @iPath);
+                        System.Diagnostics.Process.Start("notepad.exe", iPath);
                         textBox27.Text = "";
                     }
                 }
@@ -395,13 +394,13 @@ namespace Md5Creator
                     string iPath = Path.GetDirectoryName(Application.ExecutablePath) + "/" + "files.txt";
                     ListViewItem li = this.listView1.SelectedItems[0];
                     textBox27.AppendText("File:" + Environment.NewLine + "Path: " + li.SubItems[0].Text + Environment.NewLine + "Name: " + li.SubItems[1].Text + Environment.NewLine + "Size: " + li.SubItems[2].Text + Environment.NewLine + "Extension: " + li.SubItems[3].Text + Environment.NewLine + "Created: " + li.SubItems[5].Text);
-                    using (StreamWriter outputFile = new StreamWriter(@iPath))
+                    using (StreamWriter outputFile = new StreamWriter(iPath))
                     {
                         outputFile.WriteLine(this.textBox27.Text);
                         File.SetAttributes(iPath, File.GetAttributes(iPath) | FileAttributes.Hidden); // file is hidden
                         File.SetAttributes(iPath, File.GetAttributes(iPath) | FileAttributes.System); // file is system file
                     }
-                    System.Diagnostics.Process.Start("notepad.exe", @iPath);
+                    System.Diagnostics.Process.Start("notepad.exe", iPath);
                     textBox27.Text = "";
                 }
             }
@@ -461,13 +460,13 @@ namespace Md5Creator
                     string iPath = Path.GetDirectoryName(Application.ExecutablePath) + "/" + "files.txt";
                     ListViewItem li = this.listView1.SelectedItems[0];
                     textBox27.AppendText("File:" + Environment.NewLine + "Path: " + li.SubItems[0].Text + Environment.NewLine + "Name: " + li.SubItems[1].Text + Environment.NewLine + "Size: " + li.SubItems[2].Text + Environment.NewLine + "Extension: " + li.SubItems[3].Text + Environment.NewLine + "Created: " + li.SubItems[5].Text);
-                    using (StreamWriter outputFile = new StreamWriter(@iPath))
+                    using (StreamWriter outputFile = new StreamWriter(iPath))
                     {
                         outputFile.WriteLine(this.textBox27.Text);
                         File.SetAttributes(iPath, File.GetAttributes(iPath) | FileAttributes.Hidden); // file is hidden
                         File.SetAttributes(iPath, File.GetAttributes(iPath) | FileAttributes.System); // file is system file
                     }
-                    System.Diagnostics.Process.Start("notepad.exe", @iPath);
+                    System.Diagnostics.Process.Start("notepad.exe", iPath);
                     textBox27.Text = "";
                 }
             }

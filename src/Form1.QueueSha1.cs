@@ -192,7 +192,7 @@ namespace Md5Creator
             {
                 ProgressBar.Value = e.ProgressPercentage;
                 toolStripProgressBar1.Value = e.ProgressPercentage;
-                label3.Text = (e.ProgressPercentage.ToString() + "%");
+                label3.Text = e.ProgressPercentage + "%";
                 label20.Text =ProgressBar.Value.ToString();
         }
             private void BackgroundWorker3_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -230,7 +230,7 @@ namespace Md5Creator
 
                     if (ProgressBar.Value == 99)
                     {
-                        label3.Text = ("100");
+                        label3.Text = "100";
                     }
                     ProgressBar.Value = 100;
                     label3.Text = "100";
@@ -576,14 +576,14 @@ namespace Md5Creator
                                             listViewItem.BackColor = Color.FromArgb(210, 230, 190);
                                                 if (radioButton1.Checked)
                                                 {
-                                                    listBox1.Items.Add("SHA1" + ": " + txtSHA1HashData.Text + "  " + textBox1.Lines[1]);
+                                                    listBox1.Items.Add("SHA1: " + txtSHA1HashData.Text + "  " + textBox1.Lines[1]);
                                                     // The genuine count is the listBox1 count, not the
                                                     // number of green rows in listView2.
                                                     label39.Text = listBox1.Items.Count.ToString();
                                                 }
                                                 if (radioButton2.Checked)
                                                 {
-                                                    listBox1.Items.Add("SHA256" + ": " + txtSHA1HashData.Text + "  " + textBox1.Lines[1]);
+                                                    listBox1.Items.Add("SHA256: " + txtSHA1HashData.Text + "  " + textBox1.Lines[1]);
                                                     label39.Text = listBox1.Items.Count.ToString();
                                                 }
                                             }

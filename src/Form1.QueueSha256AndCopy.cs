@@ -417,15 +417,15 @@ namespace Md5Creator
                 }
                 if (radioButton1.Checked)
                 {
-                    groupBox3.Text = " Input Files " + " " + "(" + " " + listView1.Items.Count.ToString() + " " + ")" + " ";
-                    label41.Text = "(" + " " + listView1.Items.Count.ToString() + " " + ")" + " " + "remaining items";
+                    groupBox3.Text = " Input Files  ( " + listView1.Items.Count.ToString() + " ) ";
+                    label41.Text = "( " + listView1.Items.Count.ToString() + " ) remaining items";
                     button4.Text = "Verify (SHA-1)";
                 }
 
                 if (radioButton2.Checked)
                 {
-                    groupBox3.Text = " Input Files " + " " + "(" + " " + listView1.Items.Count.ToString() + " " + ")" + " ";
-                    label41.Text = "(" + " " + listView1.Items.Count.ToString() + " " + ")" + " " + "remaining items";
+                    groupBox3.Text = " Input Files  ( " + listView1.Items.Count.ToString() + " ) ";
+                    label41.Text = "( " + listView1.Items.Count.ToString() + " ) remaining items";
                     button4.Text = "Verify (SHA-256)";
                 }
 
@@ -531,7 +531,7 @@ namespace Md5Creator
                     MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
                     // The summary reads counts already written to label39, label40 and label47, so
                     // those labels must be up to date before this branch runs.
-                    xDialog.MsgBox.Show("Genuine:" + " " + label39.Text + " " + "items" + Environment.NewLine + "Hashes not found:" + " " + label40.Text + " " + "items" + Environment.NewLine + label47.Text + "min/sec" + " " + "|", "Verification complete!", xDialog.MsgBox.Buttons.OK, xDialog.MsgBox.Icon.Info);
+                    xDialog.MsgBox.Show("Genuine: " + label39.Text + " items" + Environment.NewLine + "Hashes not found: " + label40.Text + " items" + Environment.NewLine + label47.Text + "min/sec |", "Verification complete!", xDialog.MsgBox.Buttons.OK, xDialog.MsgBox.Icon.Info);
 
                     muzika1();
                 }
@@ -580,8 +580,8 @@ namespace Md5Creator
             finally
             {
                 listView1.EndUpdate();
-                groupBox3.Text = " Input Files " + " " + "(" + " " + listView1.Items.Count.ToString() + " " + ")" + " ";
-                label41.Text = "(" + " " + listView1.Items.Count.ToString() + " " + ")" + " " + "remaining items";
+                groupBox3.Text = " Input Files  ( " + listView1.Items.Count.ToString() + " ) ";
+                label41.Text = "( " + listView1.Items.Count.ToString() + " ) remaining items";
                 textBox35.Text = listView1.Items.Count.ToString();
             }
         }
@@ -621,8 +621,8 @@ namespace Md5Creator
                 if (dr == DialogResult.Yes)
                 {
                     listView1.Items.Clear();
-                    groupBox3.Text = " Input Files " + " " + "(" + " " + listView1.Items.Count.ToString() + " " + ")" + " ";
-                    label41.Text = "(" + " " + listView1.Items.Count.ToString() + " " + ")" + " " + "remaining items";
+                    groupBox3.Text = " Input Files  ( " + listView1.Items.Count.ToString() + " ) ";
+                    label41.Text = "( " + listView1.Items.Count.ToString() + " ) remaining items";
                     textBox35.Text = "";
 
                 }
@@ -679,11 +679,9 @@ namespace Md5Creator
                 {
                     openFileLocationToolStripMenuItem.Enabled = false;
                 }
-                string checkFile = null;
                 if (itemRow.Selected)
                 {
-                    checkFile = itemRow.SubItems[0].Text;
-                    Process.Start(checkFile);
+                    Process.Start(itemRow.SubItems[0].Text);
                 }
             }
         }

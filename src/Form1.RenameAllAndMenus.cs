@@ -798,7 +798,7 @@ namespace Md5Creator
         {
             try
             {
-                string url = ("https://www.google.co.in/search?q=");
+                string url = "https://www.google.co.in/search?q=";
                 // The hash is appended to the query as it stands.
                 Process.Start(url + txtSHA1HashData.Text);
             }
@@ -837,7 +837,7 @@ namespace Md5Creator
                 foreach (ListViewItem lvi in listView2.SelectedItems)
                     sb.AppendLine(lvi.SubItems[0].Text);
                 Clipboard.SetText(sb.ToString());
-                string url = ("https://www.google.co.in/search?q=");
+                string url = "https://www.google.co.in/search?q=";
                 // The query is the raw joined text with its line breaks, and it is not
                 // URL-encoded.
                 Process.Start(url + sb.ToString());
@@ -852,7 +852,7 @@ namespace Md5Creator
         {
             try
             {
-                string url = ("https://www.google.co.in/search?q=");
+                string url = "https://www.google.co.in/search?q=";
                 if (radioButton1.Checked)
                 {
                     // Lines[1] throws when the result has fewer than two lines. The catch swallows

@@ -283,12 +283,11 @@ namespace Md5Creator
                     PingReply reply = ping.Send(host, timeout, buffer, options);
                     if (reply.Status == IPStatus.Success)
                     {
-                        { label50.Text = "OK"; }
-
+                        label50.Text = "OK";
                     }
                     else
                     {
-                        { label50.Text = ""; }
+                        label50.Text = "";
                     }
                 }
             }

@@ -649,9 +649,9 @@ void iz22u23()
 
             if (x == 1) label23.Text = "1 MB";
             else if (x < 1024)
-                label23.Text = string.Format("{0:#.#0} MB", x - 0) + "  of  " + label26.Text;
+                label23.Text = string.Format("{0:#.#0} MB", x) + "  of  " + label26.Text;
             else if (x < 1048576)
-                label23.Text = string.Format("{0:#.#0} GB", (x / (float)(1024))) + "  of  " + label26.Text;
+                label23.Text = string.Format("{0:#.#0} GB", x / 1024F) + "  of  " + label26.Text;
 
 
 
