@@ -184,7 +184,7 @@ namespace Tests
             else ((ToolStripItem)c).PerformClick();
         }
 
-        /// <summary>Runs one of the form's own methods, for the rules the jobs rest on.</summary>
+        /// <summary>Runs one of the form's own methods, for the rule tests.</summary>
         public static void Call(this Form form, string method)
         {
             form.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
